@@ -38,5 +38,11 @@ namespace ChemDrawControlConst11
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)]
         Annotation GetAnnotation([In, MarshalAs(UnmanagedType.BStr)] string Keyword);
+        [DispId(1)]
+        object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(2)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(3)]
+        object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -24,5 +24,11 @@ namespace ChemDrawControlConst11
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
         Atom Item([In] int index);
+        [DispId(1)]
+        object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(2)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(3)]
+        object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -248,6 +248,14 @@ namespace ChemDrawControlConst11
 	[Guid("587F6ED5-E290-4EAA-97C0-97D3C4F48695"), ClassInterface(ClassInterfaceType.None), ComImport]
 	public class TLCLaneClass : IChemDrawTLCLane, TLCLane
 	{
+		[DispId(101)]
+		public virtual extern TLCSpots Spots
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		/// <summary>
 		/// The parameter is an in/out interface reference. The new spot comes back through the
 		/// caller's variable, so whatever value the caller passed in is overwritten.
@@ -263,6 +271,29 @@ namespace ChemDrawControlConst11
 	[Guid("A4B1D119-B49D-4884-AF0F-D3B50672555F"), DefaultMember("Item"), ClassInterface(ClassInterfaceType.None), ComImport]
 	public class TLCLanesClass : IChemDrawTLCLanes, TLCLanes, IEnumerable
 	{
+		[DispId(1)]
+		public virtual extern object Application
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
+		[DispId(2)]
+		public virtual extern int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(3)]
+		public virtual extern object Parent
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[DispId(-4)]
@@ -314,6 +345,29 @@ namespace ChemDrawControlConst11
 	[Guid("034C23A9-1A3D-42CA-BBD5-BD2EA4C22D47"), DefaultMember("Item"), ClassInterface(ClassInterfaceType.None), ComImport]
 	public class TLCPlatesClass : IChemDrawTLCPlates, TLCPlates, IEnumerable
 	{
+		[DispId(1)]
+		public virtual extern object Application
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
+		[DispId(2)]
+		public virtual extern int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(3)]
+		public virtual extern object Parent
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -132,6 +132,26 @@ namespace ChemDrawControlConst11
 	public class AnnotationsClass : IChemDrawAnnotations, Annotations, System.Collections.IEnumerable
 	{
 		// Methods
+		[DispId(1)]
+		public virtual extern object Application
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+		[DispId(2)]
+		public virtual extern int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(3)]
+		public virtual extern object Parent
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
@@ -164,6 +184,55 @@ namespace ChemDrawControlConst11
 	public class ApplicationClass : IChemDrawCtlApplication, Application
 	{
 		// Methods
+		[DispId(0)]
+		public virtual extern string name
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+		[DispId(1)]
+		public virtual extern Application Application
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		[DispId(2)]
+		public virtual extern string FullName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+		[DispId(3)]
+		public virtual extern MenuBars MenuBars
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		[DispId(4)]
+		public virtual extern Application Parent
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		[DispId(5)]
+		public virtual extern Preferences Preferences
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		[DispId(6)]
+		public virtual extern DocumentWin ActiveDocument
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(7)]
 		public virtual extern void UpdateRunLevel([MarshalAs(UnmanagedType.Struct)] object progLevel);

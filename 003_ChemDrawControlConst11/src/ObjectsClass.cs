@@ -22,6 +22,12 @@ namespace ChemDrawControlConst11
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IChemDrawObject Item([In] int index);
 
+        /// <summary>
+        /// How many objects the set holds.
+        /// </summary>
+        [DispId(2)]
+        public virtual extern int Count { get; }
+
         [DispId(8)]
         public virtual extern void Clear();
 

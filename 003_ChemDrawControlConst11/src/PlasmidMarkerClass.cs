@@ -46,15 +46,15 @@ namespace ChemDrawControlConst11
         // Explicit interface member wrappers for PlasmidMarker members
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		extern void IChemDrawObjectTag.Delete();
+		extern void IChemDrawObject.Delete();
 
 		/// <summary>
-		/// These explicit members are bound through IChemDrawObjectTag, so their signatures must
+		/// These explicit members are bound through IChemDrawObject, so their signatures must
 		/// match that interface exactly or the vtable slots shift.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[ return: MarshalAs(UnmanagedType.Interface)]
-		extern IChemDrawObjectTag IChemDrawObjectTag.GetObjectTag(
+		extern IChemDrawObjectTag IChemDrawObject.GetObjectTag(
 			[ In,
 			 MarshalAs(UnmanagedType.BStr)]
 			string name);
@@ -65,7 +65,7 @@ namespace ChemDrawControlConst11
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[ return: MarshalAs(UnmanagedType.Interface)]
-		extern IChemDrawObjectTag IChemDrawObjectTag.MakeObjectTag(
+		extern IChemDrawObjectTag IChemDrawObject.MakeObjectTag(
 			[ In,
 			 MarshalAs(UnmanagedType.BStr)]
 			string name, 

@@ -44,26 +44,26 @@ namespace ChemDrawControlConst11
         // Explicit interface member wrappers for PlasmidRegion members
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		extern void IChemDrawArrow.Delete();
+		extern void IChemDrawObject.Delete();
 
 		/// <summary>
-		/// Bound through IChemDrawArrow, so calls made through that interface reach this region
+		/// Bound through IChemDrawObject, so calls made through that interface reach this region
 		/// object's implementation.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[ return: MarshalAs(UnmanagedType.Interface)]
-		extern IChemDrawObjectTag IChemDrawArrow.GetObjectTag(
+		extern IChemDrawObjectTag IChemDrawObject.GetObjectTag(
 			[ In,
 			 MarshalAs(UnmanagedType.BStr)]
 			string name);
 
 		/// <summary>
-		/// Declaration order must follow IChemDrawArrow, because these calls go through vtable
+		/// Declaration order must follow IChemDrawObject, because these calls go through vtable
 		/// slots and not through DispIds.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[ return: MarshalAs(UnmanagedType.Interface)]
-		extern IChemDrawObjectTag IChemDrawArrow.MakeObjectTag(
+		extern IChemDrawObjectTag IChemDrawObject.MakeObjectTag(
 			[ In,
 			 MarshalAs(UnmanagedType.BStr)]
 			string name, 
