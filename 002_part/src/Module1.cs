@@ -733,7 +733,8 @@ partial class Module1
     gx* a,
     PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog t)
   {
-    ((GCHandle)new IntPtr(*(int*)a)).Target = (object)t;
+    GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
+    handle.Target = (object)t;
     return a;
   }
 

@@ -1,0 +1,9 @@
+namespace ChemDrawDotNetCPP
+{
+  /// <summary>
+  /// The module's biomolecule editor dialog; the module holds it through a gcroot (apu, apv).
+  /// </summary>
+  public class BiomoleculeEditorDialog : System.Windows.Forms.Form
+  {
+  }
+}

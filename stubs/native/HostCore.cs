@@ -1,0 +1,92 @@
+// Stand-in for the host application's native core, which loads this module and isn't here: its
+// tool, toolbar and modal-dialog state, documents, document properties and add-in lists live in
+// Host, and these functions read and change that state as the host's own would.
+using System;
+using PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns;
+
+partial class Module1
+{
+  /// <summary>The host's count of open modal dialogs.</summary>
+  public static unsafe short* __imp_gModalDialogActive = (short*)Host.Alloc(2);
+
+  public static ToolID GetCurrentTool() => Host.CurrentTool;
+
+  public static int GetCurrentToolSubType() => Host.CurrentToolSubType;
+
+  public static void ShowAppToolBars(int which, bool show, ShowAppToolBarTypes types, ShowAppToolBarPersistence persistence)
+  {
+    Host.AppToolBarsShown = show;
+    Host.Record("ShowAppToolBars", show);
+  }
+
+  public static void PluginSetShowToolsOff()
+  {
+    Host.PluginToolsShown = false;
+    Host.Record("PluginSetShowToolsOff");
+  }
+
+  public static void PluginSetShowToolsOn()
+  {
+    Host.PluginToolsShown = true;
+    Host.Record("PluginSetShowToolsOn");
+  }
+
+  /// <summary>The presenter's active document, null when it has none.</summary>
+  public static unsafe DocumentWin* bfo(Presenter* presenter) => *(DocumentWin**)presenter;
+
+  /// <summary>The document's sequence handler, kept at the document's start.</summary>
+  public static unsafe SequenceHandler* bgt(DocumentBase* document) => (SequenceHandler*)document;
+
+  public static unsafe void bgf(SequenceHandler* handler, SequenceHandler.BiopolymerEditMode mode, bool notify)
+  {
+    *(int*)handler = (int)mode;
+  }
+
+  /// <summary>Refreshes the document: counts the refreshes at offset 4.</summary>
+  public static unsafe void bgi(DocumentBase* document) => ++*(int*)((IntPtr)document + 4);
+
+  /// <summary>Makes the tool with that subtype current in the document.</summary>
+  public static unsafe void bgs(DocumentWin* document, ToolID tool, short subType, bool notify)
+  {
+    Host.CurrentTool = tool;
+    Host.CurrentToolSubType = subType;
+  }
+
+  public static ResidueCodeEnum bgr(ccePolymerType polymerType) => (ResidueCodeEnum)(int)polymerType;
+
+  public static ccePolymerType bge(ResidueCodeEnum residueCode) => (ccePolymerType)(int)residueCode;
+
+  public static unsafe std.ay* bfi(DocumentProperty* p) => (std.ay*)p;
+
+  public static unsafe std.ay* bfj(DocumentProperty* p) => (std.ay*)((IntPtr)p + Host.StringSize);
+
+  public static unsafe int bfk(DocumentProperty* p) => *(int*)((IntPtr)p + 2 * Host.StringSize);
+
+  public static unsafe bool bfl(DocumentProperty* p) => *(bool*)((IntPtr)p + 2 * Host.StringSize + 4);
+
+  /// <summary>Destroys a monomer template's contents; anj frees its memory afterwards.</summary>
+  public static unsafe void bcm(cceMonomerTemplate* template) => Host.Record("bcm", (IntPtr)template);
+
+  public static unsafe void bad(PresentableDialog* dialog) => Host.Record("bad", (IntPtr)dialog);
+
+  /// <summary>Connects the add-in window wrapper to its add-in's status changes and events.</summary>
+  public static unsafe void aea(AddInContainerDialogWrapper* wrapper) => Host.Connected.Add((IntPtr)wrapper);
+
+  public static void adg(AddInContainerDialog dialog) => Host.Record("adg", dialog);
+
+  public static unsafe AddInManagerDialogWrapper* ahz(AddInManagerDialog dialog) => (AddInManagerDialogWrapper*)Host.ManagerWrappers[dialog];
+
+  public static unsafe void baw(AddInManagerDialogWrapper* wrapper, uint row, bool enabled)
+  {
+    Host.AddIns[(int)row].Enabled = enabled;
+  }
+
+  public static unsafe void bau(AddInManagerDialogWrapper* wrapper, uint from, uint to)
+  {
+    Host.AddInEntry addIn = Host.AddIns[(int)from];
+    Host.AddIns.RemoveAt((int)from);
+    Host.AddIns.Insert((int)to, addIn);
+  }
+
+  public static unsafe void asf(HELMToolbarManaged* toolbar) => Host.Record("asf", (IntPtr)toolbar);
+}
