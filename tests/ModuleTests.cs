@@ -73,3 +73,13 @@ static class ItemsExtensions
     return copy;
   }
 }
+
+public class DrawingXmlTests
+{
+  [Fact]
+  public void AkjOnAControlThatIsNotAttachedReportsInvalidActiveXState()
+  {
+    using (var control = new AxChemDrawControlConst11.AxChemDrawCtl())
+      Assert.Throws<AxHost.InvalidActiveXStateException>(() => Module1.akj(control));
+  }
+}
