@@ -7,8 +7,8 @@ namespace ChemDrawControlConst11
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual, hidden interface of ApplicationClass; the member order defines the vtable. The Guid is a new
-    /// one: take the IID from the control's type library where it is at hand.
+    /// Dual, hidden interface of ApplicationClass; member order defines the vtable. The Guid is a
+    /// new one: take the IID from the control's type library where it is at hand.
     /// </summary>
     [Guid("37AACE54-D731-4E90-B1B7-C4840EB59327"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]

@@ -7,8 +7,8 @@ namespace ChemDrawControlConst11
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual, hidden interface of GeometryClass; the member order defines the vtable. The Guid is a new
-    /// one: take the IID from the control's type library where it is at hand.
+    /// Dual, hidden interface of GeometryClass; member order defines the vtable. The Guid is a
+    /// new one: take the IID from the control's type library where it is at hand.
     /// </summary>
     [Guid("776B2769-43E7-4880-8305-BDD65FAC2793"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]

@@ -7,8 +7,8 @@ namespace ChemDrawControlConst11
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual, hidden interface of GraphicClass; the member order defines the vtable. The Guid is a new
-    /// one: take the IID from the control's type library where it is at hand.
+    /// Dual, hidden interface of GraphicClass; member order defines the vtable. The Guid is a
+    /// new one: take the IID from the control's type library where it is at hand.
     /// </summary>
     [Guid("D094077A-6B4F-49CA-A739-F58CB845AC75"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]

@@ -7,8 +7,8 @@ namespace ChemDrawControlConst11
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual, hidden interface of GraphicsClass; the member order defines the vtable. The Guid is a new
-    /// one: take the IID from the control's type library where it is at hand.
+    /// Dual, hidden interface of GraphicsClass; member order defines the vtable. The Guid is a
+    /// new one: take the IID from the control's type library where it is at hand.
     /// </summary>
     [Guid("30A47929-4328-4C83-8173-8BDDDAB24C1F"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]

@@ -7,8 +7,8 @@ namespace ChemDrawControlConst11
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual, hidden interface of GroupClass; the member order defines the vtable. The Guid is a new
-    /// one: take the IID from the control's type library where it is at hand.
+    /// Dual, hidden interface of GroupClass; member order defines the vtable. The Guid is a
+    /// new one: take the IID from the control's type library where it is at hand.
     /// </summary>
     [Guid("8F040D5D-958C-4F7A-8F86-72BE1D4A43DE"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]

@@ -7,8 +7,8 @@ namespace ChemDrawControlConst11
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual, hidden interface of ReactionSchemeClass; the member order defines the vtable. The Guid is a new
-    /// one: take the IID from the control's type library where it is at hand.
+    /// Dual, hidden interface of ReactionSchemeClass; member order defines the vtable. The Guid is
+    /// a new one: take the IID from the control's type library where it is at hand.
     /// </summary>
     [Guid("6248FED3-01D1-4559-AC12-EE941D67C676"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]

@@ -7,8 +7,8 @@ namespace ChemDrawControlConst11
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The selection in a drawing: the selected objects and their drawn-item collections (DispIds 301
-    /// to 320, with 317 and 318 unused). The Guid is a new one.
+    /// The selection in a drawing: the selected objects and their drawn-item collections (DispIds
+    /// 301 to 320, with 317 and 318 unused). The Guid is a new one.
     /// </summary>
     [Guid("0743CF5B-AB1C-40DE-A9FF-D6B2AC25EE69"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]

@@ -7,8 +7,8 @@ namespace ChemDrawControlConst11
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual, hidden interface of StoichiometryGridClass; the member order defines the vtable. The Guid is a new
-    /// one: take the IID from the control's type library where it is at hand.
+    /// Dual, hidden interface of StoichiometryGridClass; member order defines the vtable. The Guid
+    /// is a new one: take the IID from the control's type library where it is at hand.
     /// </summary>
     [Guid("33472F28-E402-40AF-986D-B11E673810A1"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]

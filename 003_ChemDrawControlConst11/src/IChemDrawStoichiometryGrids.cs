@@ -7,8 +7,8 @@ namespace ChemDrawControlConst11
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual, hidden interface of StoichiometryGridsClass; the member order defines the vtable. The Guid is a new
-    /// one: take the IID from the control's type library where it is at hand.
+    /// Dual, hidden interface of StoichiometryGridsClass; member order defines the vtable. The Guid
+    /// is a new one: take the IID from the control's type library where it is at hand.
     /// </summary>
     [Guid("12AA47C8-8A15-4324-BAD0-6E9EF7C6A205"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
