@@ -43,14 +43,6 @@ internal static unsafe class Host
     return p;
   }
 
-  public static int Length(sbyte* s)
-  {
-    int n = 0;
-    while (s[n] != 0)
-      ++n;
-    return n;
-  }
-
   /// <summary>A NUL-terminated native copy of text.</summary>
   public static sbyte* CString(string text)
   {
@@ -64,11 +56,10 @@ internal static unsafe class Host
   public static std.ay* InitString(std.ay* s, string text)
   {
     int length = Encoding.UTF8.GetByteCount(text);
-    sbyte* chars = length < 16 ? (sbyte*)s : CString(text);
     if (length < 16)
       Marshal.Copy(Encoding.UTF8.GetBytes(text + "\0"), 0, (IntPtr)s, length + 1);
     else
-      *(sbyte**)s = chars;
+      *(sbyte**)s = CString(text);
     *(int*)((IntPtr)s + 16) = length;
     *(int*)((IntPtr)s + 20) = length < 16 ? 15 : length;
     return s;

@@ -29,8 +29,13 @@ partial class Module1
   /// </summary>
   public static unsafe bool afa(std.ay* a, sbyte** text, boost.algorithm.is_equal comp)
   {
-    string s = Module1.axg(a);
-    return s == new string((sbyte*)text, 0, Host.Length((sbyte*)text), System.Text.Encoding.UTF8);
+    sbyte* chars = 16U <= *(uint*)((IntPtr)a + 20) ? *(sbyte**)a : (sbyte*)a;
+    uint length = *(uint*)((IntPtr)a + 16);
+    sbyte* other = (sbyte*)text;
+    for (uint i = 0; i < length; ++i)
+      if (other[i] != chars[i])
+        return false;
+    return other[length] == 0;
   }
 
   /// <summary>
