@@ -437,8 +437,10 @@ partial class Module1
   public static unsafe System.Drawing.Image akf(std.ay* utf8Base64String)
   {
     MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(Module1.axg(utf8Base64String)));
-    // The image is built with validation turned on before the stream is disposed.
-    System.Drawing.Image image = System.Drawing.Image.FromStream((Stream)memoryStream, true);
+    // The image is built with validation turned on, then copied to outlive the disposed stream.
+    System.Drawing.Image decoded = System.Drawing.Image.FromStream((Stream)memoryStream, true);
+    System.Drawing.Image image = (System.Drawing.Image) new System.Drawing.Bitmap(decoded);
+    decoded.Dispose();
     if (memoryStream != null)
       memoryStream.Dispose();
     return image;
