@@ -11,7 +11,7 @@ static unsafe class Program
   static void Main()
   {
     RuntimeHelpers.RunClassConstructor(typeof(Module1).TypeHandle);
-    Console.WriteLine("module started; it resolves its assemblies: " + Module1.aqy(null, new ResolveEventArgs("Interop.ChemDrawControlConst11")).GetName().Name);
+    Console.WriteLine("module started; it resolves its assemblies: " + Module1.ResolveAssembly(null, new ResolveEventArgs("Interop.ChemDrawControlConst11")).GetName().Name);
 
     var dialog = new AddInContainerDialog { Text = "Add-in" };
     AddInContainerDialogWrapper* wrapper = Host.NewContainerWrapper(dialog);
@@ -25,13 +25,13 @@ static unsafe class Program
       Console.WriteLine("status change 0: window brought to front, still open: " + dialog.Visible);
       Host.FireStatusChange(AddIn.StatusChangeType.Closed);
     };
-    Module1.adr(wrapper);
+    Module1.ShowAddInContainerDialog(wrapper);
     Console.WriteLine("status change Closed: window closed, still open: " + dialog.Visible);
 
     var box = new ComboBox();
     for (int polymerType = 0; polymerType < 3; ++polymerType)
     {
-      Module1.akd(box, polymerType);
+      Module1.FillPolymerTypeBox(box, polymerType);
       var items = new object[box.Items.Count];
       box.Items.CopyTo(items, 0);
       Console.WriteLine("polymer type " + polymerType + ": " + string.Join(", ", items));

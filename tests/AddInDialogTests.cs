@@ -18,12 +18,12 @@ public unsafe class AddInDialogTests
   static bj* Handle(AddInContainerDialogWrapper* wrapper) => (bj*)((uint*)wrapper + 3);
 
   [Fact]
-  public void AdrShowsTheConnectedDialogUntilTheAddInCloses()
+  public void ShowAddInContainerDialogShowsTheConnectedDialogUntilTheAddInCloses()
   {
     var dialog = new AddInContainerDialog();
     var wrapper = Host.NewContainerWrapper(dialog);
     dialog.Shown += (s, e) => Host.FireStatusChange(AddIn.StatusChangeType.Closed);
-    Module1.adr(wrapper);
+    Module1.ShowAddInContainerDialog(wrapper);
     Assert.Equal(new[] { (System.IntPtr)wrapper }, Host.Connected);
     Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
   }
@@ -41,13 +41,13 @@ public unsafe class AddInDialogTests
     other.Show();
     var wrapper = Host.NewContainerWrapper(dialog);
     other.BringToFront();
-    Module1.adw(wrapper, (AddIn.StatusChangeType)0);
+    Module1.OnAddInStatusChange(wrapper, (AddIn.StatusChangeType)0);
     Assert.Equal(0, owner.Controls.GetChildIndex(dialog));
     other.BringToFront();
-    Module1.adw(wrapper, (AddIn.StatusChangeType)5);
+    Module1.OnAddInStatusChange(wrapper, (AddIn.StatusChangeType)5);
     Assert.Equal(1, owner.Controls.GetChildIndex(dialog));
     Assert.False(dialog.IsDisposed);
-    Module1.adw(wrapper, AddIn.StatusChangeType.Closed);
+    Module1.OnAddInStatusChange(wrapper, AddIn.StatusChangeType.Closed);
     Assert.True(dialog.IsDisposed);
     owner.Close();
   }
@@ -62,9 +62,9 @@ public unsafe class AddInDialogTests
     var other = new Form { MdiParent = parent };
     other.Show();
     var wrapper = Host.NewContainerWrapper(dialog);
-    Module1.aea(wrapper);
-    sbyte* hidden = Module1.acr;
-    Module1.acr = Host.CString("activateWindow");
+    Module1.ConnectToAddIn(wrapper);
+    sbyte* hidden = Module1.ActivationEventName;
+    Module1.ActivationEventName = Host.CString("activateWindow");
     try
     {
       Host.FireEvent("selectionChanged", "{\"count\":2}");
@@ -74,7 +74,7 @@ public unsafe class AddInDialogTests
     }
     finally
     {
-      Module1.acr = hidden;
+      Module1.ActivationEventName = hidden;
     }
     Assert.Equal(new[]
     {
@@ -92,7 +92,7 @@ public unsafe class AddInDialogTests
     Module1.adh(dialog, System.EventArgs.Empty);
     Module1.adi(dialog, System.EventArgs.Empty);
     Assert.Equal(new[] { new object[] { "adg", dialog }, new object[] { "adg", dialog } }, Host.Calls);
-    Module1.ajp((ChemDrawAPI.AddInWindowWin*)Host.NewHolder(dialog, 8, 4));
+    Module1.CloseAddInWindow((ChemDrawAPI.AddInWindowWin*)Host.NewHolder(dialog, 8, 4));
     Assert.True(dialog.IsDisposed);
   }
 
@@ -101,8 +101,8 @@ public unsafe class AddInDialogTests
   {
     var dialog = new AddInContainerDialog();
     var wrapper = Host.NewContainerWrapper(dialog);
-    Assert.Same(dialog, Module1.aep(Handle(wrapper)));
-    Module1.aeq(Handle(wrapper));
+    Assert.Same(dialog, Module1.GetAddInContainerDialog(Handle(wrapper)));
+    Module1.FreeAddInContainerDialogHandle(Handle(wrapper));
     Assert.Equal(0, *(int*)Handle(wrapper));
   }
 
@@ -111,16 +111,16 @@ public unsafe class AddInDialogTests
   {
     var dialog = new AddInManagerDialog();
     var wrapper = Host.NewManagerWrapper(dialog);
-    Module1.ain(wrapper, Host.NewString("Add-ins"));
+    Module1.SetAddInManagerDialogTitle(wrapper, Host.NewString("Add-ins"));
     Assert.Equal("Add-ins", dialog.Text);
-    Module1.ain(wrapper, Host.NewString("Add-ins of this document"));
+    Module1.SetAddInManagerDialogTitle(wrapper, Host.NewString("Add-ins of this document"));
     Assert.Equal("Add-ins of this document", dialog.Text);
 
     Host.AddIns.Clear();
     foreach (string name in new[] { "Cloud", "HELM", "Reports" })
       Host.AddIns.Add(new Host.AddInEntry { Name = name });
-    Module1.aie(dialog, 1, false);
-    Module1.aig(dialog, 0, 2);
+    Module1.OnAddInEnabledChanged(dialog, 1, false);
+    Module1.OnAddInMoved(dialog, 0, 2);
     Assert.Equal(new[] { "HELM False", "Reports True", "Cloud True" }, Host.AddIns.ConvertAll(a => a.Name + " " + a.Enabled));
   }
 
@@ -130,18 +130,18 @@ public unsafe class AddInDialogTests
     var first = new ChemDrawCloudDialog();
     var second = new ChemDrawCloudDialog();
     var holder = (msclr.gw*)Host.NewHolder(first, 4, 0);
-    Module1.aqf(holder, first);
+    Module1.ResetChemDrawCloudDialog(holder, first);
     Assert.False(first.IsDisposed);
-    Assert.Same(first, Module1.aqd((gx*)holder));
-    Module1.aqf(holder, second);
+    Assert.Same(first, Module1.GetChemDrawCloudDialog((gx*)holder));
+    Module1.ResetChemDrawCloudDialog(holder, second);
     Assert.True(first.IsDisposed);
-    Assert.Same(second, Module1.aqd((gx*)holder));
+    Assert.Same(second, Module1.GetChemDrawCloudDialog((gx*)holder));
   }
 
   [Fact]
   public void DocumentPropertyKeepsItsFourValues()
   {
-    DocumentPropertyCLR property = Module1.aql(Host.NewDocumentProperty("Author", "A. Chemist of the lab", 3, true));
+    DocumentPropertyCLR property = Module1.ToDocumentPropertyCLR(Host.NewDocumentProperty("Author", "A. Chemist of the lab", 3, true));
     Assert.Equal(new object[] { "Author", "A. Chemist of the lab", 3, true }, new object[] { property.Name, property.Value, property.Type, property.ReadOnly });
   }
 }

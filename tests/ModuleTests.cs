@@ -14,16 +14,16 @@ public unsafe class ModuleTests
   {
     RuntimeHelpers.RunClassConstructor(typeof(Module1).TypeHandle);
     var resolvers = (ResolveEventHandler)typeof(AppDomain).GetField("AssemblyResolve", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
-    Assert.Contains(resolvers.GetInvocationList(), d => d.Method.Name == "aqy");
+    Assert.Contains(resolvers.GetInvocationList(), d => d.Method.Name == "ResolveAssembly");
 
     string folder = Path.GetDirectoryName(typeof(Module1).Assembly.Location);
     foreach (string name in new[] { "PerkinElmer.ChemDraw.ChemDrawDotNET", "AxInterop.ChemDrawControlConst11", "Interop.ChemDrawControlConst11" })
     {
-      Assembly loaded = Module1.aqy(null, new ResolveEventArgs(name + ", Version=1.0.0.0"));
+      Assembly loaded = Module1.ResolveAssembly(null, new ResolveEventArgs(name + ", Version=1.0.0.0"));
       Assert.Equal(name, loaded.GetName().Name);
       Assert.Equal(folder, Path.GetDirectoryName(loaded.Location));
     }
-    Assert.Null(Module1.aqy(null, new ResolveEventArgs("System.Xml")));
+    Assert.Null(Module1.ResolveAssembly(null, new ResolveEventArgs("System.Xml")));
   }
 
   [Fact]
@@ -31,11 +31,11 @@ public unsafe class ModuleTests
   {
     var cb = new ComboBox();
     cb.Items.Add("stale");
-    Module1.akd(cb, 0);
+    Module1.FillPolymerTypeBox(cb, 0);
     Assert.Equal(new object[] { "Backbone" }, cb.Items.Cast());
-    Module1.akd(cb, 1);
+    Module1.FillPolymerTypeBox(cb, 1);
     Assert.Equal(new object[] { "Backbone", "Branch" }, cb.Items.Cast());
-    Module1.akd(cb, 7);
+    Module1.FillPolymerTypeBox(cb, 7);
     Assert.Equal(new object[] { "Unspecified" }, cb.Items.Cast());
   }
 
@@ -47,7 +47,7 @@ public unsafe class ModuleTests
     lv.Columns.Add("Version", 30);
     lv.Columns.Add("Hidden", 0);
     lv.Columns.Add("Folder", 30);
-    Module1.akg(lv, lv.Columns[0]);
+    Module1.ResizeColumnToFill(lv, lv.Columns[0]);
     Assert.Equal(0, lv.Columns[2].Width);
     Assert.Equal(lv.ClientSize.Width - lv.Columns[1].Width - lv.Columns[3].Width, lv.Columns[0].Width);
   }
@@ -59,7 +59,7 @@ public unsafe class ModuleTests
     using (var bitmap = new Bitmap(3, 2))
       bitmap.Save(stream, ImageFormat.Png);
     var text = Host.NewString(Convert.ToBase64String(stream.ToArray()));
-    using (Image image = Module1.akf(text))
+    using (Image image = Module1.ImageFromBase64(text))
       Assert.Equal(new Size(3, 2), image.Size);
   }
 }
@@ -77,9 +77,9 @@ static class ItemsExtensions
 public class DrawingXmlTests
 {
   [Fact]
-  public void AkjOnAControlThatIsNotAttachedReportsInvalidActiveXState()
+  public void GetDrawingXmlOnAControlThatIsNotAttachedReportsInvalidActiveXState()
   {
     using (var control = new AxChemDrawControlConst11.AxChemDrawCtl())
-      Assert.Throws<AxHost.InvalidActiveXStateException>(() => Module1.akj(control));
+      Assert.Throws<AxHost.InvalidActiveXStateException>(() => Module1.GetDrawingXml(control));
   }
 }

@@ -11,47 +11,47 @@ public unsafe class NativeHelperTests
   [Fact]
   public void StringsCompareByLengthThenEveryByte()
   {
-    Assert.True(Module1.aow(Host.NewString("monomer library"), Host.NewString("monomer library")));
-    Assert.True(Module1.aow(Host.NewString("a longer sequence name"), Host.NewString("a longer sequence name")));
-    Assert.False(Module1.aow(Host.NewString("PEPTIDE"), Host.NewString("PEPTIDES")));
-    Assert.False(Module1.aow(Host.NewString("PEPTIDE"), Host.NewString("PEPTIDe")));
+    Assert.True(Module1.StringEquals(Host.NewString("monomer library"), Host.NewString("monomer library")));
+    Assert.True(Module1.StringEquals(Host.NewString("a longer sequence name"), Host.NewString("a longer sequence name")));
+    Assert.False(Module1.StringEquals(Host.NewString("PEPTIDE"), Host.NewString("PEPTIDES")));
+    Assert.False(Module1.StringEquals(Host.NewString("PEPTIDE"), Host.NewString("PEPTIDe")));
   }
 
   [Fact]
   public void EmptiedStringHasNoLengthAndInlineCapacity()
   {
     std.ay* s = Host.NewString("a string on the heap");
-    Module1.ahp(s);
+    Module1.InitEmptyString(s);
     Assert.Equal(new[] { 0, 15, 0 }, new[] { *(int*)((byte*)s + 16), *(int*)((byte*)s + 20), (int)*(sbyte*)s });
-    Assert.Equal(2147483647U, Module1.agx(s));
+    Assert.Equal(2147483647U, Module1.StringMaxSize(s));
   }
 
   [Fact]
-  public void ApjReadsTheNumberAtTheStartOfTheString()
+  public void StringToIntReadsTheNumberAtTheStartOfTheString()
   {
-    Assert.Equal(42, Module1.apj(Host.NewString("42")));
-    Assert.Equal(-1234, Module1.apj(Host.NewString(" -1234 residues in the chain")));
+    Assert.Equal(42, Module1.StringToInt(Host.NewString("42")));
+    Assert.Equal(-1234, Module1.StringToInt(Host.NewString(" -1234 residues in the chain")));
   }
 
   [Fact]
-  public void AlsAllocatesNodesUpToItsCap()
+  public void AllocateNodesAllocatesNodesUpToItsCap()
   {
-    Assert.True(Module1.als(null, 0U) == null);
-    std.fe* nodes = Module1.als(null, 2U);
+    Assert.True(Module1.AllocateNodes(null, 0U) == null);
+    std.fe* nodes = Module1.AllocateNodes(null, 2U);
     Assert.Contains((IntPtr)nodes, Host.Live);
     Module1.delete(nodes, 368U);
-    Assert.Throws<OutOfMemoryException>(() => { Module1.als(null, 23342214U); });
+    Assert.Throws<OutOfMemoryException>(() => { Module1.AllocateNodes(null, 23342214U); });
   }
 
   [Fact]
   public void MonomerTemplateIsDestroyedAndFreedAndNullIsLeftAlone()
   {
-    Module1.anj(null);
+    Module1.DeleteMonomerTemplate(null);
     var template = (cceMonomerTemplate*)Module1.@new(312U);
     byte* holder = (byte*)Host.Alloc(12 + IntPtr.Size);
     *(IntPtr*)(holder + 12) = (IntPtr)template;
-    Module1.ane((boost.detail.fr*)holder);
-    Assert.Equal(new[] { new object[] { "bcm", (IntPtr)template } }, Host.Calls);
+    Module1.DisposeMonomerTemplate((boost.detail.fr*)holder);
+    Assert.Equal(new[] { new object[] { "DestroyMonomerTemplate", (IntPtr)template } }, Host.Calls);
     Assert.DoesNotContain((IntPtr)template, Host.Live);
   }
 
@@ -60,22 +60,22 @@ public unsafe class NativeHelperTests
   {
     int* vector = (int*)Host.Alloc(12);
     vector[0] = vector[1] = vector[2] = 7;
-    Module1.aey((std.bg*)vector);
+    Module1.InitVector((std.bg*)vector);
     Assert.Equal(new[] { 0, 0, 0 }, new[] { vector[0], vector[1], vector[2] });
   }
 
   [Fact]
-  public void ZeroCountReleasesNothingAndAnotherReachesAgp()
+  public void ZeroCountReleasesNothingAndAnotherReachesReleaseCount()
   {
     int* counted = (int*)Host.Alloc(8);
-    Module1.aeb((boost.az*)counted);
-    Module1.agq((boost.detail.shared_count*)counted);
+    Module1.DestroySharedPtr((boost.az*)counted);
+    Module1.DestroySharedCount((boost.detail.shared_count*)counted);
     Assert.Empty(Host.Calls);
     counted[0] = 0x1000;
     counted[1] = 0x2000;
-    Module1.aeb((boost.az*)counted);
-    Module1.agq((boost.detail.shared_count*)counted);
-    Assert.Equal(new[] { new object[] { "agp", 0x2000U }, new object[] { "agp", 0x1000U } }, Host.Calls);
+    Module1.DestroySharedPtr((boost.az*)counted);
+    Module1.DestroySharedCount((boost.detail.shared_count*)counted);
+    Assert.Equal(new[] { new object[] { "ReleaseCount", 0x2000U }, new object[] { "ReleaseCount", 0x1000U } }, Host.Calls);
   }
 
   [Fact]
@@ -98,12 +98,12 @@ public unsafe class NativeHelperTests
     foreach (int which in new[] { 0, 1, 2, -1, -2, -3 })
     {
       *variant = which;
-      Module1.agk((boost.ae*)variant, null);
+      Module1.DestroyVariant((boost.ae*)variant, null);
     }
     Assert.Equal(new[] { "age", "agf", "agg", "age", "agf", "agg" }, Host.Calls.ConvertAll(c => (string)c[0]));
     Assert.All(Host.Calls, c => Assert.Equal(storage, c[1]));
     *variant = 3;
-    Assert.Throws<InvalidOperationException>(() => Module1.agk((boost.ae*)variant, null));
+    Assert.Throws<InvalidOperationException>(() => Module1.DestroyVariant((boost.ae*)variant, null));
   }
 
   [Fact]
@@ -113,7 +113,7 @@ public unsafe class NativeHelperTests
     bool Empty(int top, int left, int bottom, int right)
     {
       r[0] = top; r[1] = left; r[2] = bottom; r[3] = right;
-      return Module1.aen((cs.bi*)r);
+      return Module1.IsRectEmpty((cs.bi*)r);
     }
     Assert.True(Empty(0, 5, 10, 5));
     Assert.True(Empty(3, 0, 3, 10));

@@ -9,7 +9,7 @@ partial class Module1
   /// The native constant that names the event which activates an add-in window. Its text is not
   /// in these files: it points at an empty native string.
   /// </summary>
-  public static unsafe sbyte* acr;
+  public static unsafe sbyte* ActivationEventName;
   public static unsafe boost.system.error_category* sn;
   public static unsafe boost.system.error_category* sl;
   public static unsafe boost.system.error_category* sj;
@@ -18,27 +18,27 @@ partial class Module1
   public static unsafe boost.system.error_category* xb;
 
   /// <summary>
-  /// The module's start: runs the static initializers of its native data, then lets aqy find the
-  /// interop and add-in assemblies beside the module.
+  /// The module's start: runs the static initializers of its native data, then lets ResolveAssembly
+  /// find the interop and add-in assemblies beside the module.
   /// </summary>
   static unsafe Module1()
   {
-    Module1.acr = (sbyte*)Marshal.AllocHGlobal(1);
-    *Module1.acr = (sbyte)0;
+    Module1.ActivationEventName = (sbyte*)Marshal.AllocHGlobal(1);
+    *Module1.ActivationEventName = (sbyte)0;
     Module1.aju();
     Module1.ajv();
     Module1.ajw();
     Module1.are();
     Module1.arf();
     Module1.arg();
-    AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(Module1.aqy);
+    AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(Module1.ResolveAssembly);
   }
 
   /// <summary>
   /// A std::string as the other helpers read it (inline below 16 bytes of capacity, else through
   /// the pointer in its first field; length at offset 16) to a String; empty for an empty string.
   /// </summary>
-  public static unsafe string axg(std.ay* a)
+  public static unsafe string ToManagedString(std.ay* a)
   {
     sbyte* numPtr = (sbyte*)a;
     if (16U <= *(uint*)((IntPtr)a + 20))
@@ -48,7 +48,7 @@ partial class Module1
   }
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar asi(hl* a)
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar GetHELMToolbar(hl* a)
   {
     return (PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar)((GCHandle)new IntPtr(*(int*)a)).Target;
   }

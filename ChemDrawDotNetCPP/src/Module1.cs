@@ -29,10 +29,10 @@ partial class Module1
     bad((PresentableDialog*)a);
   }
 
-  public static unsafe void adr(AddInContainerDialogWrapper* a)
+  public static unsafe void ShowAddInContainerDialog(AddInContainerDialogWrapper* a)
   {
-    aea(a);
-    aep((bj*)(((uint*)a) + 3)).ShowDialog();
+    ConnectToAddIn(a);
+    GetAddInContainerDialog((bj*)(((uint*)a) + 3)).ShowDialog();
   }
 
   public static unsafe void adu(boost.signals2.slot_base* a)
@@ -45,47 +45,47 @@ partial class Module1
     aer((boost.be*)a);
   }
 
-  public static unsafe void adw(AddInContainerDialogWrapper* a, AddIn.StatusChangeType addinStatusChangeType)
+  public static unsafe void OnAddInStatusChange(AddInContainerDialogWrapper* a, AddIn.StatusChangeType addinStatusChangeType)
   {
     // Type 0 brings the window to the front, Closed closes it, and every other change is ignored.
     if ((int)addinStatusChangeType != 0)
     {
       if (addinStatusChangeType != AddIn.StatusChangeType.Closed)
         return;
-      aep((bj*)(((uint*)a) + 3)).Close();
+      GetAddInContainerDialog((bj*)(((uint*)a) + 3)).Close();
     }
     else
-      aep((bj*)(((uint*)a) + 3)).BringToFront();
+      GetAddInContainerDialog((bj*)(((uint*)a) + 3)).BringToFront();
   }
 
-  public static unsafe void adx(
+  public static unsafe void OnAddInEvent(
     AddInContainerDialogWrapper* a,
     std.ay* eventName,
     std.ay* eventData)
   {
-    string stringOrEmpty1 = Module1.axg(eventName);
-    string stringOrEmpty2 = Module1.axg(eventData);
-    Module1.aep((bj*)(((uint*)a) + 3)).ExecuteJSHandlersForEvent(stringOrEmpty1, stringOrEmpty2);
+    string stringOrEmpty1 = Module1.ToManagedString(eventName);
+    string stringOrEmpty2 = Module1.ToManagedString(eventData);
+    Module1.GetAddInContainerDialog((bj*)(((uint*)a) + 3)).ExecuteJSHandlersForEvent(stringOrEmpty1, stringOrEmpty2);
     // The event goes to the JS handlers first, and only then can a matching event name activate
     // the window.
-    Module1.adz(a, eventName);
+    Module1.ActivateOnActivationEvent(a, eventName);
   }
 
-  public static unsafe void adz(AddInContainerDialogWrapper* a, std.ay* eventName)
+  public static unsafe void ActivateOnActivationEvent(AddInContainerDialogWrapper* a, std.ay* eventName)
   {
-    if (!Module1.afa((std.ay*)eventName, (sbyte**)Module1.acr, new boost.algorithm.is_equal()))
+    if (!Module1.afa((std.ay*)eventName, (sbyte**)Module1.ActivationEventName, new boost.algorithm.is_equal()))
       return;
-    aep((bj*)(((uint*)a) + 3)).Activate();
+    GetAddInContainerDialog((bj*)(((uint*)a) + 3)).Activate();
   }
 
-  public static unsafe void aeb(boost.az* a)
+  public static unsafe void DestroySharedPtr(boost.az* a)
   {
-    // A zero count at offset 4 means there is nothing to release, so agp is called only with a
-    // nonzero value.
+    // A zero count at offset 4 means there is nothing to release, so ReleaseCount is called only
+    // with a nonzero value.
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
   public static unsafe void aec(boost.ah* a) => Module1.aet((boost.bh*)a);
@@ -98,7 +98,7 @@ partial class Module1
 
   public static unsafe void ael(boost.bh* a) => Module1.aet(a);
 
-  public static unsafe bool aen(cs.bi* a)
+  public static unsafe bool IsRectEmpty(cs.bi* a)
   {
     // Returns true when the rectangle has zero width or zero height. Example: left 5 and right 5
     // give width 0, so the result is true whatever the height.
@@ -106,24 +106,24 @@ partial class Module1
   }
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInContainerDialog aep(bj* a)
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInContainerDialog GetAddInContainerDialog(bj* a)
   {
     // The first field holds a GCHandle to the managed dialog. The handle must still be allocated,
-    // because aeq frees it and zeroes the field.
+    // because FreeAddInContainerDialogHandle frees it and zeroes the field.
     return (PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInContainerDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
   }
 
   [DebuggerStepThrough]
   [SecurityCritical]
-  public static unsafe void aeq(bj* a)
+  public static unsafe void FreeAddInContainerDialogHandle(bj* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
   }
 
-  public static unsafe DialogPresenter* aex(boost.av* a) => (DialogPresenter*)*(int*)a;
+  public static unsafe DialogPresenter* GetDialogPresenter(boost.av* a) => (DialogPresenter*)*(int*)a;
 
-  public static unsafe std.bg* aey(std.bg* a)
+  public static unsafe std.bg* InitVector(std.bg* a)
   {
     *(int*)a = *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 8) = 0;
     return a;
@@ -163,7 +163,7 @@ partial class Module1
     Module1.afw((boost._bi.ar*)function_obj_ptr, a0, a1);
   }
 
-  public static unsafe std.aa* afx(std.ay* a, std.aa* b)
+  public static unsafe std.aa* StringEnd(std.ay* a, std.aa* b)
   {
     sbyte* numPtr1 = (sbyte*)a;
     // Strings below 16 bytes of capacity keep their characters inline in the object; from 16 up
@@ -177,7 +177,7 @@ partial class Module1
     return b;
   }
 
-  public static unsafe std.aa* afy(std.ay* a, std.aa* b)
+  public static unsafe std.aa* StringBegin(std.ay* a, std.aa* b)
   {
     sbyte* numPtr = (sbyte*)a;
     if (16U <= *(uint*)((IntPtr)a + 20))
@@ -186,7 +186,7 @@ partial class Module1
     return b;
   }
 
-  public static unsafe bool afz(
+  public static unsafe bool TypeIndexEquals(
     boost.typeindex.stl_type_index* a,
     boost.typeindex.stl_type_index* rhs)
   {
@@ -248,7 +248,7 @@ partial class Module1
     }
   }
 
-  public static unsafe void agk(boost.ae* a, boost.detail.variant.destroyer* visitor)
+  public static unsafe void DestroyVariant(boost.ae* a, boost.detail.variant.destroyer* visitor)
   {
     int num = *(int*)a;
     // A negative index is stored as -1 - n, so -1 maps back to 0. The raw value still goes through
@@ -262,12 +262,12 @@ partial class Module1
   {
   }
 
-  public static unsafe void agq(boost.detail.shared_count* a)
+  public static unsafe void DestroySharedCount(boost.detail.shared_count* a)
   {
     uint num = (uint)*(int*)a;
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
   public static unsafe void ags(std.dh._Bxty* a)
@@ -281,16 +281,16 @@ partial class Module1
   /// <summary>
   /// Reports a fixed maximum size of 2147483647 whatever string is passed.
   /// </summary>
-  public static unsafe uint agx(std.ay* a) => 2147483647U;
+  public static unsafe uint StringMaxSize(std.ay* a) => 2147483647U;
 
-  public static unsafe void* ahg(uint _Bytes)
+  public static unsafe void* AllocateAligned(uint _Bytes)
   {
     // The 35 extra bytes cover up to 31 bytes of alignment padding plus the 4-byte back pointer;
     // if the sum wraps past uint range it is no longer larger than _Bytes, so the overflow check
     // runs first.
     uint num = _Bytes + 35U;
     if (num <= _Bytes)
-      Module1.ahf();
+      Module1.ThrowBadArrayNewLength();
     uint block = (uint)Module1.@new(num);
     if (block == 0U)
     {
@@ -313,39 +313,39 @@ partial class Module1
   {
   }
 
-  public static unsafe void ahp(std.ay* a)
+  public static unsafe void InitEmptyString(std.ay* a)
   {
     *(int*)((IntPtr)a + 16) = 0;
     *(int*)((IntPtr)a + 20) = 15;
     *(sbyte*)a = (sbyte)0;
   }
 
-  public static unsafe void ahy(boost.dp* a)
+  public static unsafe void DestroySharedPtr(boost.dp* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
-  public static unsafe void aie(object sender, int rowIndex, bool enabled)
+  public static unsafe void OnAddInEnabledChanged(object sender, int rowIndex, bool enabled)
   {
-    Module1.baw(Module1.ahz((PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog)sender), (uint)rowIndex, enabled);
+    Module1.SetAddInEnabled(Module1.GetAddInManagerDialogWrapper((PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog)sender), (uint)rowIndex, enabled);
   }
 
-  public static unsafe void aig(object sender, int sourceIndex, int destinationIndex)
+  public static unsafe void OnAddInMoved(object sender, int sourceIndex, int destinationIndex)
   {
-    Module1.bau(Module1.ahz((PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog)sender), (uint)sourceIndex, (uint)destinationIndex);
+    Module1.MoveAddIn(Module1.GetAddInManagerDialogWrapper((PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog)sender), (uint)sourceIndex, (uint)destinationIndex);
   }
 
   public static unsafe void aim(boost.dr* a) => Module1.ait((boost.ds*)a);
 
-  public static unsafe void ain(AddInManagerDialogWrapper* a, std.ay* title)
+  public static unsafe void SetAddInManagerDialogTitle(AddInManagerDialogWrapper* a, std.ay* title)
   {
     sbyte* numPtr = (sbyte*)title;
     if (16U <= *(uint*)((IntPtr)title + 20))
       numPtr = *(sbyte**)title;
-    Module1.aiu((dw*)(((uint*)a) + 3)).Text = (string)new String(numPtr);
+    Module1.GetAddInManagerDialog((dw*)(((uint*)a) + 3)).Text = (string)new String(numPtr);
   }
 
   public static unsafe void aip(std.dn* a) => Module1.ais(a);
@@ -353,14 +353,14 @@ partial class Module1
   public static unsafe void aiq(boost.ds* a) => Module1.ait(a);
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog aiu(dw* a)
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog GetAddInManagerDialog(dw* a)
   {
     return (PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
   }
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  public static unsafe void aiv(dw* a)
+  public static unsafe void FreeAddInManagerDialogHandle(dw* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
@@ -371,50 +371,50 @@ partial class Module1
     return a;
   }
 
-  public static unsafe void ajj(boost.eg* a)
+  public static unsafe void DestroySharedPtr(boost.eg* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
-  public static unsafe void ajp(ChemDrawAPI.AddInWindowWin* a)
+  public static unsafe void CloseAddInWindow(ChemDrawAPI.AddInWindowWin* a)
   {
-    Module1.aep((bj*)(((uint*)a) + 1)).Close();
+    Module1.GetAddInContainerDialog((bj*)(((uint*)a) + 1)).Close();
   }
 
-  public static unsafe void ajs(boost.et* a)
-  {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
-      return;
-    Module1.agp(num);
-  }
-
-  public static unsafe void aju() => Module1.sn = Module1.beh();
-
-  public static unsafe void ajv() => Module1.sl = Module1.beh();
-
-  public static unsafe void ajw() => Module1.sj = Module1.bei();
-
-  public static unsafe void ajx(boost.ew* a)
+  public static unsafe void DestroySharedPtr(boost.et* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
-  public static unsafe void akc(boost.exception_ptr* a)
+  public static unsafe void aju() => Module1.sn = Module1.generic_category();
+
+  public static unsafe void ajv() => Module1.sl = Module1.generic_category();
+
+  public static unsafe void ajw() => Module1.sj = Module1.system_category();
+
+  public static unsafe void DestroySharedPtr(boost.ew* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
-  public static void akd(ComboBox cb, int polymerType)
+  public static unsafe void DestroyExceptionPtr(boost.exception_ptr* a)
+  {
+    uint num = (uint)*(int*)((IntPtr)a + 4);
+    if (num <= 0U)
+      return;
+    Module1.ReleaseCount(num);
+  }
+
+  public static void FillPolymerTypeBox(ComboBox cb, int polymerType)
   {
     cb.Items.Clear();
     // Type 1 allows a branch as well as a backbone, type 0 allows a backbone only, and any other
@@ -434,9 +434,9 @@ partial class Module1
     }
   }
 
-  public static unsafe System.Drawing.Image akf(std.ay* utf8Base64String)
+  public static unsafe System.Drawing.Image ImageFromBase64(std.ay* utf8Base64String)
   {
-    MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(Module1.axg(utf8Base64String)));
+    MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(Module1.ToManagedString(utf8Base64String)));
     // The image is built with validation turned on, then copied to outlive the disposed stream.
     System.Drawing.Image decoded = System.Drawing.Image.FromStream((Stream)memoryStream, true);
     System.Drawing.Image image = (System.Drawing.Image) new System.Drawing.Bitmap(decoded);
@@ -446,7 +446,7 @@ partial class Module1
     return image;
   }
 
-  public static void akg(ListView lv, ColumnHeader columnHeaderName)
+  public static void ResizeColumnToFill(ListView lv, ColumnHeader columnHeaderName)
   {
     // The other visible columns are sized to their headers first, and the named column takes the
     // width that is left. If they need more than the client width, that width goes negative.
@@ -471,7 +471,7 @@ partial class Module1
     columnHeaderName.Width = x - num1;
   }
 
-  public static unsafe void aki(std.ef* analogs, ComboBox cb)
+  public static unsafe void FillAnalogsBox(std.ef* analogs, ComboBox cb)
   {
     cb.Items.Clear();
     // The empty first entry lets the user choose no analog. The entries are 24-byte strings from
@@ -479,10 +479,10 @@ partial class Module1
     cb.Items.Add((object) "");
     std.ay* right = *(std.ay**)((IntPtr)analogs + 4);
     for (std.ay* left = *(std.ay**)analogs; left != right; left = (std.ay*)((byte*)left + 24))
-      cb.Items.Add((object) Module1.axg(left));
+      cb.Items.Add((object) Module1.ToManagedString(left));
   }
 
-  public static string akj(AxChemDrawControlConst11.AxChemDrawCtl cdax)
+  public static string GetDrawingXml(AxChemDrawControlConst11.AxChemDrawCtl cdax)
   {
     // An empty drawing gives an empty string without asking the control for XML.
     if (((ChemDrawControlConst11.IChemDrawObjects)cdax.Objects).Count == 0)
@@ -492,10 +492,10 @@ partial class Module1
   }
 
   /// <summary>
-  /// Must be paired with akm. The modal counter goes up and the app toolbars are hidden before
-  /// plug-in tools are switched off; akm undoes this in reverse order.
+  /// Must be paired with EndModalDialog. The modal counter goes up and the app toolbars are hidden
+  /// before plug-in tools are switched off; EndModalDialog undoes this in reverse order.
   /// </summary>
-  public static unsafe void akl()
+  public static unsafe void BeginModalDialog()
   {
     short* active = __imp_gModalDialogActive;
     *active = (short)(*active + 1);
@@ -503,7 +503,7 @@ partial class Module1
     PluginSetShowToolsOff();
   }
 
-  public static unsafe void akm()
+  public static unsafe void EndModalDialog()
   {
     short* active = __imp_gModalDialogActive;
     *active = (short)(*active - 1);
@@ -511,20 +511,20 @@ partial class Module1
     ShowAppToolBars(0, true, (ShowAppToolBarTypes)1, (ShowAppToolBarPersistence)1);
   }
 
-  public static unsafe void akn(boost.ez* a)
+  public static unsafe void DestroySharedPtr(boost.ez* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
-  public static unsafe void ako(boost.fa* a)
+  public static unsafe void DestroySharedPtr(boost.fa* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
   public static unsafe void akp(std.eu* a) => Module1.alb((std.ff*)a, (std.fh*)a);
@@ -533,17 +533,17 @@ partial class Module1
 
   public static unsafe std.fh* aks(std.em* a) => (std.fh*)a;
 
-  public static unsafe std.em* akt(std.em* a, cceRGroupNumStringLess* _Parg)
+  public static unsafe std.em* InitTree(std.em* a, cceRGroupNumStringLess* _Parg)
   {
     *(int*)a = 0;
     *(int*)((IntPtr)a + 4) = 0;
-    *(int*)a = (int)Module1.alc((std.fh*)a);
+    *(int*)a = (int)Module1.NewHeadNode((std.fh*)a);
     return a;
   }
 
-  public static unsafe std.fe* alc(std.fh* _Al)
+  public static unsafe std.fe* NewHeadNode(std.fh* _Al)
   {
-    std.fe* pfeVar = Module1.als(_Al, 1U);
+    std.fe* pfeVar = Module1.AllocateNodes(_Al, 1U);
     *(int*)pfeVar = (int)pfeVar;
     *(int*)((IntPtr)pfeVar + 4) = (int)pfeVar;
     *(int*)((IntPtr)pfeVar + 8) = (int)pfeVar;
@@ -560,15 +560,15 @@ partial class Module1
     Module1.alb(num, *(std.fe**)a);
   }
 
-  public static unsafe std.fe* als(std.fh* a, uint _Count)
+  public static unsafe std.fe* AllocateNodes(std.fh* a, uint _Count)
   {
     // Caps the count so that _Count * 184 stays inside 32 bits; 23342213 * 184 is just under 2^32.
     if (_Count > 23342213U)
-      Module1.ahf();
+      Module1.ThrowBadArrayNewLength();
     uint _Bytes = _Count * 184U;
-    // Requests of 4096 bytes or more take the aligned path through ahg, a zero count returns null,
-    // and anything else comes from plain new.
-    return _Bytes >= 4096U ? (std.fe*)Module1.ahg(_Bytes) : (_Bytes == 0U ? (std.fe*)null : (std.fe*)Module1.@new(_Bytes));
+    // Requests of 4096 bytes or more take the aligned path through AllocateAligned, a zero count
+    // returns null, and anything else comes from plain new.
+    return _Bytes >= 4096U ? (std.fe*)Module1.AllocateAligned(_Bytes) : (_Bytes == 0U ? (std.fe*)null : (std.fe*)Module1.@new(_Bytes));
   }
 
   public static unsafe void alt(std.fo* a) => Module1.alv((std.fn*)a);
@@ -603,13 +603,13 @@ partial class Module1
 
   public static unsafe void* anc(boost.detail.fr* a, type_info* A_0) => (void*)null;
 
-  public static unsafe void ane(boost.detail.fr* a) => Module1.anj(*(cceMonomerTemplate**)((IntPtr)a + 12));
+  public static unsafe void DisposeMonomerTemplate(boost.detail.fr* a) => Module1.DeleteMonomerTemplate(*(cceMonomerTemplate**)((IntPtr)a + 12));
 
-  public static unsafe void anj(cceMonomerTemplate* x)
+  public static unsafe void DeleteMonomerTemplate(cceMonomerTemplate* x)
   {
     if (x == null)
       return;
-    Module1.bcm(x);
+    Module1.DestroyMonomerTemplate(x);
     Module1.delete((void*)x, 312U);
   }
 
@@ -635,15 +635,15 @@ partial class Module1
 
   public static unsafe void* ans(boost.detail.ft* a, type_info* A_0) => (void*)null;
 
-  public static unsafe void aov(boost.fd* a)
+  public static unsafe void DestroySharedPtr(boost.fd* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
-  public static unsafe bool aow(std.ay* a, std.ay* _Right)
+  public static unsafe bool StringEquals(std.ay* a, std.ay* _Right)
   {
     sbyte* numPtr1 = (sbyte*)_Right;
     if (16U <= *(uint*)((IntPtr)_Right + 20))
@@ -672,32 +672,32 @@ partial class Module1
   {
   }
 
-  public static unsafe int apj(std.ay* str)
+  public static unsafe int StringToInt(std.ay* str)
   {
     sbyte* chPtr = (sbyte*)str;
     if (16U <= *(uint*)((IntPtr)str + 20))
       chPtr = *(sbyte**)str;
-    return Module1.bek(chPtr);
+    return Module1.atoi(chPtr);
   }
 
   public static unsafe void apo(std.ef* a) => Module1.apn(a);
 
   [SecuritySafeCritical]
-  public static unsafe ChemDrawDotNetCPP.BiomoleculeEditorDialog apu(gr* a)
+  public static unsafe ChemDrawDotNetCPP.BiomoleculeEditorDialog GetBiomoleculeEditorDialog(gr* a)
   {
     return (ChemDrawDotNetCPP.BiomoleculeEditorDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
   }
 
   [DebuggerStepThrough]
   [SecurityCritical]
-  public static unsafe void apv(gr* a)
+  public static unsafe void FreeBiomoleculeEditorDialogHandle(gr* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
   }
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog aqd(
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog GetChemDrawCloudDialog(
     gx* a)
   {
     return (PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
@@ -705,33 +705,33 @@ partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  public static unsafe void aqe(gx* a)
+  public static unsafe void FreeChemDrawCloudDialogHandle(gx* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
   }
 
-  public static unsafe void aqf(
+  public static unsafe void ResetChemDrawCloudDialog(
     msclr.gw* a,
     PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog _new_ptr)
   {
     // Giving back the same dialog does nothing, so the current one is not disposed while it is
     // still kept. Otherwise the old dialog is disposed before the handle is pointed at the new
     // one.
-    if (Module1.aqd((gx*)a) == _new_ptr)
+    if (Module1.GetChemDrawCloudDialog((gx*)a) == _new_ptr)
       return;
-    if (Module1.aqd((gx*)a) != null)
+    if (Module1.GetChemDrawCloudDialog((gx*)a) != null)
     {
-      PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog cloudDrawCloudDialog = Module1.aqd((gx*)a);
+      PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog cloudDrawCloudDialog = Module1.GetChemDrawCloudDialog((gx*)a);
       if (cloudDrawCloudDialog != null)
         cloudDrawCloudDialog.Dispose();
     }
-    Module1.aqg((gx*)a, _new_ptr);
+    Module1.SetChemDrawCloudDialog((gx*)a, _new_ptr);
   }
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  public static unsafe gx* aqg(
+  public static unsafe gx* SetChemDrawCloudDialog(
     gx* a,
     PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog t)
   {
@@ -740,14 +740,14 @@ partial class Module1
     return a;
   }
 
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertyCLR aql(
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertyCLR ToDocumentPropertyCLR(
     DocumentProperty* documentProperty)
   {
-    return new PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertyCLR(Module1.axg(Module1.bfi(documentProperty)), Module1.axg(Module1.bfj(documentProperty)), Module1.bfk(documentProperty), Module1.bfl(documentProperty));
+    return new PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertyCLR(Module1.ToManagedString(Module1.bfi(documentProperty)), Module1.ToManagedString(Module1.bfj(documentProperty)), Module1.bfk(documentProperty), Module1.bfl(documentProperty));
   }
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertiesDialog aqu(
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertiesDialog GetDocumentPropertiesDialog(
     hd* a)
   {
     return (PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertiesDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
@@ -755,7 +755,7 @@ partial class Module1
 
   [DebuggerStepThrough]
   [SecurityCritical]
-  public static unsafe void aqv(hd* a)
+  public static unsafe void FreeDocumentPropertiesDialogHandle(hd* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
@@ -763,7 +763,7 @@ partial class Module1
 
   public static unsafe void aqx(std.hc* a) => Module1.aqw(a);
 
-  public static System.Reflection.Assembly aqy(object sender, ResolveEventArgs args)
+  public static System.Reflection.Assembly ResolveAssembly(object sender, ResolveEventArgs args)
   {
     // Only the interop and managed add-in assemblies named below are loaded from this assembly's
     // folder. Any other name returns null so other resolvers can try it.
@@ -787,17 +787,17 @@ partial class Module1
     return (System.Reflection.Assembly) null;
   }
 
-  public static unsafe void are() => Module1.xf = Module1.beh();
+  public static unsafe void are() => Module1.xf = Module1.generic_category();
 
-  public static unsafe void arf() => Module1.xd = Module1.beh();
+  public static unsafe void arf() => Module1.xd = Module1.generic_category();
 
-  public static unsafe void arg() => Module1.xb = Module1.bei();
+  public static unsafe void arg() => Module1.xb = Module1.system_category();
 
   public static unsafe bool arh(ToolbarLayout.DockingDelegate* a, tagPOINT* A_0) => false;
 
   public static unsafe bool ari(ToolbarLayout.DockingDelegate* a, tagPOINT* A_0) => false;
 
-  public static unsafe ToolBarState* arj(
+  public static unsafe ToolBarState* InitToolBarState(
     ToolBarState* a,
     bool s,
     bool f)
@@ -818,57 +818,57 @@ partial class Module1
     return a;
   }
 
-  public static unsafe void arv(boost.hj* a)
+  public static unsafe void DestroySharedPtr(boost.hj* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
-  public static unsafe void arw(boost.av* a)
+  public static unsafe void DestroySharedPtr(boost.av* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
       return;
-    Module1.agp(num);
+    Module1.ReleaseCount(num);
   }
 
-  public static unsafe void asb(HELMToolbarManaged* a)
+  public static unsafe void ApplyEditMode(HELMToolbarManaged* a)
   {
-    DocumentWin* presenter = (DocumentWin*)Module1.bfo((Presenter*)((IntPtr)a + 488));
+    DocumentWin* presenter = (DocumentWin*)Module1.GetActiveDocument((Presenter*)((IntPtr)a + 488));
     // With no active document there is nothing to switch, so the edit mode is left as it is.
     if ((IntPtr)presenter == IntPtr.Zero)
       return;
     // Copies the toolbar's insert or overwrite choice into the document's sequence handler, then
     // refreshes the document.
-    if (Module1.asi((hl*)((IntPtr)a + 456)).IsInsertMode())
-      Module1.bgf(Module1.bgt((DocumentBase*)presenter), SequenceHandler.BiopolymerEditMode.Insert, true);
+    if (Module1.GetHELMToolbar((hl*)((IntPtr)a + 456)).IsInsertMode())
+      Module1.SetBiopolymerEditMode(Module1.GetSequenceHandler((DocumentBase*)presenter), SequenceHandler.BiopolymerEditMode.Insert, true);
     else
-      Module1.bgf(Module1.bgt((DocumentBase*)presenter), SequenceHandler.BiopolymerEditMode.Overwrite, true);
-    Module1.bgi((DocumentBase*)presenter);
+      Module1.SetBiopolymerEditMode(Module1.GetSequenceHandler((DocumentBase*)presenter), SequenceHandler.BiopolymerEditMode.Overwrite, true);
+    Module1.RefreshDocument((DocumentBase*)presenter);
   }
 
-  public static unsafe void asc(HELMToolbarManaged* a)
+  public static unsafe void SelectBiopolymerTool(HELMToolbarManaged* a)
   {
-    PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar toolbar = Module1.asi((hl*)((IntPtr)a + 456));
-    Module1.bgs(Module1.bfo((Presenter*)((IntPtr)a + 488)), ToolID.Biopolymer, (short)(int)Module1.bgr(toolbar.SelectedPolymerType), true);
+    PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar toolbar = Module1.GetHELMToolbar((hl*)((IntPtr)a + 456));
+    Module1.SetCurrentTool(Module1.GetActiveDocument((Presenter*)((IntPtr)a + 488)), ToolID.Biopolymer, (short)(int)Module1.ToResidueCode(toolbar.SelectedPolymerType), true);
   }
 
-  public static unsafe void asd(HELMToolbarManaged* a)
+  public static unsafe void UpdateFromCurrentTool(HELMToolbarManaged* a)
   {
     // The toolbar's polymer type is synced only while the biopolymer tool is active, and asf runs
     // in every case.
     if (Module1.GetCurrentTool() == ToolID.Biopolymer)
     {
-      ccePolymerType polymerType = Module1.bge((ResidueCodeEnum)Module1.GetCurrentToolSubType());
-      Module1.asi((hl*)((IntPtr)a + 456)).SelectedPolymerType = polymerType;
+      ccePolymerType polymerType = Module1.ToPolymerType((ResidueCodeEnum)Module1.GetCurrentToolSubType());
+      Module1.GetHELMToolbar((hl*)((IntPtr)a + 456)).SelectedPolymerType = polymerType;
     }
     Module1.asf(a);
   }
 
-  public static unsafe string ash(msclr.hk* a)
+  public static unsafe string HasHELMToolbar(msclr.hk* a)
   {
-    return Module1.asi((hl*)a) == null ? msclr._detail_class._safe_false : msclr._detail_class._safe_true;
+    return Module1.GetHELMToolbar((hl*)a) == null ? msclr._detail_class._safe_false : msclr._detail_class._safe_true;
   }
 }

@@ -118,11 +118,11 @@ internal static unsafe class Host
     return (DocumentProperty*)p;
   }
 
-  /// <summary>The add-in's status changed: each connected wrapper hears it (adw).</summary>
+  /// <summary>The add-in's status changed: each connected wrapper hears it (OnAddInStatusChange).</summary>
   public static void FireStatusChange(AddIn.StatusChangeType type)
   {
     foreach (IntPtr wrapper in Connected.ToArray())
-      Module1.adw((AddInContainerDialogWrapper*)wrapper, type);
+      Module1.OnAddInStatusChange((AddInContainerDialogWrapper*)wrapper, type);
   }
 
   /// <summary>

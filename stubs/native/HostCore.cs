@@ -32,29 +32,29 @@ partial class Module1
   }
 
   /// <summary>The presenter's active document, null when it has none.</summary>
-  public static unsafe DocumentWin* bfo(Presenter* presenter) => *(DocumentWin**)presenter;
+  public static unsafe DocumentWin* GetActiveDocument(Presenter* presenter) => *(DocumentWin**)presenter;
 
   /// <summary>The document's sequence handler, kept at the document's start.</summary>
-  public static unsafe SequenceHandler* bgt(DocumentBase* document) => (SequenceHandler*)document;
+  public static unsafe SequenceHandler* GetSequenceHandler(DocumentBase* document) => (SequenceHandler*)document;
 
-  public static unsafe void bgf(SequenceHandler* handler, SequenceHandler.BiopolymerEditMode mode, bool notify)
+  public static unsafe void SetBiopolymerEditMode(SequenceHandler* handler, SequenceHandler.BiopolymerEditMode mode, bool notify)
   {
     *(int*)handler = (int)mode;
   }
 
   /// <summary>Refreshes the document: counts the refreshes at offset 4.</summary>
-  public static unsafe void bgi(DocumentBase* document) => ++*(int*)((IntPtr)document + 4);
+  public static unsafe void RefreshDocument(DocumentBase* document) => ++*(int*)((IntPtr)document + 4);
 
   /// <summary>Makes the tool with that subtype current in the document.</summary>
-  public static unsafe void bgs(DocumentWin* document, ToolID tool, short subType, bool notify)
+  public static unsafe void SetCurrentTool(DocumentWin* document, ToolID tool, short subType, bool notify)
   {
     Host.CurrentTool = tool;
     Host.CurrentToolSubType = subType;
   }
 
-  public static ResidueCodeEnum bgr(ccePolymerType polymerType) => (ResidueCodeEnum)(int)polymerType;
+  public static ResidueCodeEnum ToResidueCode(ccePolymerType polymerType) => (ResidueCodeEnum)(int)polymerType;
 
-  public static ccePolymerType bge(ResidueCodeEnum residueCode) => (ccePolymerType)(int)residueCode;
+  public static ccePolymerType ToPolymerType(ResidueCodeEnum residueCode) => (ccePolymerType)(int)residueCode;
 
   public static unsafe std.ay* bfi(DocumentProperty* p) => (std.ay*)p;
 
@@ -64,24 +64,26 @@ partial class Module1
 
   public static unsafe bool bfl(DocumentProperty* p) => *(bool*)((IntPtr)p + 2 * Host.StringSize + 4);
 
-  /// <summary>Destroys a monomer template's contents; anj frees its memory afterwards.</summary>
-  public static unsafe void bcm(cceMonomerTemplate* template) => Host.Record("bcm", (IntPtr)template);
+  /// <summary>
+  /// Destroys a monomer template's contents; DeleteMonomerTemplate frees its memory afterwards.
+  /// </summary>
+  public static unsafe void DestroyMonomerTemplate(cceMonomerTemplate* template) => Host.Record("DestroyMonomerTemplate", (IntPtr)template);
 
   public static unsafe void bad(PresentableDialog* dialog) => Host.Record("bad", (IntPtr)dialog);
 
   /// <summary>Connects the add-in window wrapper to its add-in's status changes and events.</summary>
-  public static unsafe void aea(AddInContainerDialogWrapper* wrapper) => Host.Connected.Add((IntPtr)wrapper);
+  public static unsafe void ConnectToAddIn(AddInContainerDialogWrapper* wrapper) => Host.Connected.Add((IntPtr)wrapper);
 
   public static void adg(AddInContainerDialog dialog) => Host.Record("adg", dialog);
 
-  public static unsafe AddInManagerDialogWrapper* ahz(AddInManagerDialog dialog) => (AddInManagerDialogWrapper*)Host.ManagerWrappers[dialog];
+  public static unsafe AddInManagerDialogWrapper* GetAddInManagerDialogWrapper(AddInManagerDialog dialog) => (AddInManagerDialogWrapper*)Host.ManagerWrappers[dialog];
 
-  public static unsafe void baw(AddInManagerDialogWrapper* wrapper, uint row, bool enabled)
+  public static unsafe void SetAddInEnabled(AddInManagerDialogWrapper* wrapper, uint row, bool enabled)
   {
     Host.AddIns[(int)row].Enabled = enabled;
   }
 
-  public static unsafe void bau(AddInManagerDialogWrapper* wrapper, uint from, uint to)
+  public static unsafe void MoveAddIn(AddInManagerDialogWrapper* wrapper, uint from, uint to)
   {
     Host.AddInEntry addIn = Host.AddIns[(int)from];
     Host.AddIns.RemoveAt((int)from);

@@ -9,7 +9,7 @@ partial class Module1
   static unsafe boost.system.error_category* genericCategory, systemCategory;
 
   /// <summary>boost::system::generic_category(): the one generic category object.</summary>
-  public static unsafe boost.system.error_category* beh()
+  public static unsafe boost.system.error_category* generic_category()
   {
     if (genericCategory == null)
       genericCategory = (boost.system.error_category*)Module1.@new(8U);
@@ -17,7 +17,7 @@ partial class Module1
   }
 
   /// <summary>boost::system::system_category(): the one system category object.</summary>
-  public static unsafe boost.system.error_category* bei()
+  public static unsafe boost.system.error_category* system_category()
   {
     if (systemCategory == null)
       systemCategory = (boost.system.error_category*)Module1.@new(8U);
@@ -40,11 +40,11 @@ partial class Module1
 
   /// <summary>
   /// Calls the bound member function: the add-in window wrapper held at the start of the bind
-  /// object gets the event's name and data (adx).
+  /// object gets the event's name and data (OnAddInEvent).
   /// </summary>
   public static unsafe void afw(boost._bi.ar* a, std.ay* a0, std.ay* a1)
   {
-    Module1.adx(*(AddInContainerDialogWrapper**)a, a0, a1);
+    Module1.OnAddInEvent(*(AddInContainerDialogWrapper**)a, a0, a1);
   }
 
   /// <summary>Frees one tree node.</summary>
@@ -57,7 +57,7 @@ partial class Module1
   public static unsafe void alb(uint count, std.fe* nodes) => Module1.delete(nodes, count * 184U);
 
   /// <summary>sp_counted_base::release of the count at that address (a 32-bit pointer).</summary>
-  public static void agp(uint count) => Host.Record("agp", count);
+  public static void ReleaseCount(uint count) => Host.Record("ReleaseCount", count);
 
   public static unsafe void aew(std.bk* tree, std.bl* _Al) => Host.Record("aew", (IntPtr)tree);
 

@@ -24,7 +24,7 @@ partial class Module1
   public static void abort() => throw new InvalidOperationException("abort() was called");
 
   /// <summary>The runtime's answer to an array length past what fits: bad_array_new_length.</summary>
-  public static void ahf() => throw new OutOfMemoryException("bad array new length");
+  public static void ThrowBadArrayNewLength() => throw new OutOfMemoryException("bad array new length");
 
   public static void _invalid_parameter_noinfo_noreturn() => throw new ArgumentException("invalid parameter");
 
@@ -43,7 +43,7 @@ partial class Module1
   }
 
   /// <summary>atoi: optional blanks and sign, then decimal digits up to the first other char.</summary>
-  public static unsafe int bek(sbyte* s)
+  public static unsafe int atoi(sbyte* s)
   {
     while (*s == ' ' || (*s >= '\t' && *s <= '\r'))
       ++s;
