@@ -15,7 +15,7 @@ public unsafe class AddInDialogTests
     Host.Calls.Clear();
   }
 
-  static bj* Handle(AddInContainerDialogWrapper* wrapper) => (bj*)((uint*)wrapper + 3);
+  static gcroot_AddInContainerDialog* Handle(AddInContainerDialogWrapper* wrapper) => (gcroot_AddInContainerDialog*)((uint*)wrapper + 3);
 
   [Fact]
   public void ShowAddInContainerDialogShowsTheConnectedDialogUntilTheAddInCloses()
@@ -129,13 +129,13 @@ public unsafe class AddInDialogTests
   {
     var first = new ChemDrawCloudDialog();
     var second = new ChemDrawCloudDialog();
-    var holder = (msclr.gw*)Host.NewHolder(first, 4, 0);
+    var holder = (msclr.auto_gcroot_ChemDrawCloudDialog*)Host.NewHolder(first, 4, 0);
     Module1.ResetChemDrawCloudDialog(holder, first);
     Assert.False(first.IsDisposed);
-    Assert.Same(first, Module1.GetChemDrawCloudDialog((gx*)holder));
+    Assert.Same(first, Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)holder));
     Module1.ResetChemDrawCloudDialog(holder, second);
     Assert.True(first.IsDisposed);
-    Assert.Same(second, Module1.GetChemDrawCloudDialog((gx*)holder));
+    Assert.Same(second, Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)holder));
   }
 
   [Fact]

@@ -53,8 +53,8 @@ public unsafe class HostJobTests
   [Fact]
   public void HasHELMToolbarTellsWhetherTheToolbarIsThere()
   {
-    Assert.NotNull(Module1.HasHELMToolbar((msclr.hk*)Host.NewHolder(new HELMToolbar(), 4, 0)));
-    Assert.Null(Module1.HasHELMToolbar((msclr.hk*)Host.NewHolder(null, 4, 0)));
+    Assert.NotNull(Module1.HasHELMToolbar((msclr.auto_gcroot_HELMToolbar*)Host.NewHolder(new HELMToolbar(), 4, 0)));
+    Assert.Null(Module1.HasHELMToolbar((msclr.auto_gcroot_HELMToolbar*)Host.NewHolder(null, 4, 0)));
   }
 
   [Fact]
@@ -90,7 +90,7 @@ public unsafe class HostJobTests
   public void BiomoleculeEditorHandleGivesTheDialogUntilFreed()
   {
     var dialog = new BiomoleculeEditorDialog();
-    var holder = (gr*)Host.NewHolder(dialog, 4, 0);
+    var holder = (gcroot_BiomoleculeEditorDialog*)Host.NewHolder(dialog, 4, 0);
     Assert.Same(dialog, Module1.GetBiomoleculeEditorDialog(holder));
     Module1.FreeBiomoleculeEditorDialogHandle(holder);
     Assert.Equal(0, *(int*)holder);

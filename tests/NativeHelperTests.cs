@@ -20,7 +20,7 @@ public unsafe class NativeHelperTests
   [Fact]
   public void EmptiedStringHasNoLengthAndInlineCapacity()
   {
-    std.ay* s = Host.NewString("a string on the heap");
+    std.basic_string* s = Host.NewString("a string on the heap");
     Module1.InitEmptyString(s);
     Assert.Equal(new[] { 0, 15, 0 }, new[] { *(int*)((byte*)s + 16), *(int*)((byte*)s + 20), (int)*(sbyte*)s });
     Assert.Equal(2147483647U, Module1.StringMaxSize(s));
@@ -60,7 +60,7 @@ public unsafe class NativeHelperTests
   {
     int* vector = (int*)Host.Alloc(12);
     vector[0] = vector[1] = vector[2] = 7;
-    Module1.InitVector((std.bg*)vector);
+    Module1.InitVector((std.vector*)vector);
     Assert.Equal(new[] { 0, 0, 0 }, new[] { vector[0], vector[1], vector[2] });
   }
 
@@ -113,7 +113,7 @@ public unsafe class NativeHelperTests
     bool Empty(int top, int left, int bottom, int right)
     {
       r[0] = top; r[1] = left; r[2] = bottom; r[3] = right;
-      return Module1.IsRectEmpty((cs.bi*)r);
+      return Module1.IsRectEmpty((cs.Rect*)r);
     }
     Assert.True(Empty(0, 5, 10, 5));
     Assert.True(Empty(3, 0, 3, 10));

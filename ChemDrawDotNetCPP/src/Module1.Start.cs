@@ -38,7 +38,7 @@ partial class Module1
   /// A std::string as the other helpers read it (inline below 16 bytes of capacity, else through
   /// the pointer in its first field; length at offset 16) to a String; empty for an empty string.
   /// </summary>
-  public static unsafe string ToManagedString(std.ay* a)
+  public static unsafe string ToManagedString(std.basic_string* a)
   {
     sbyte* numPtr = (sbyte*)a;
     if (16U <= *(uint*)((IntPtr)a + 20))
@@ -48,7 +48,7 @@ partial class Module1
   }
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar GetHELMToolbar(hl* a)
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar GetHELMToolbar(gcroot_HELMToolbar* a)
   {
     return (PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar)((GCHandle)new IntPtr(*(int*)a)).Target;
   }

@@ -32,12 +32,12 @@ partial class Module1
   public static unsafe void ShowAddInContainerDialog(AddInContainerDialogWrapper* a)
   {
     ConnectToAddIn(a);
-    GetAddInContainerDialog((bj*)(((uint*)a) + 3)).ShowDialog();
+    GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).ShowDialog();
   }
 
   public static unsafe void adu(boost.signals2.slot_base* a)
   {
-    aes((std.bg*)a);
+    aes((std.vector*)a);
   }
 
   public static unsafe void adv(boost.ax* a)
@@ -52,30 +52,30 @@ partial class Module1
     {
       if (addinStatusChangeType != AddIn.StatusChangeType.Closed)
         return;
-      GetAddInContainerDialog((bj*)(((uint*)a) + 3)).Close();
+      GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).Close();
     }
     else
-      GetAddInContainerDialog((bj*)(((uint*)a) + 3)).BringToFront();
+      GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).BringToFront();
   }
 
   public static unsafe void OnAddInEvent(
     AddInContainerDialogWrapper* a,
-    std.ay* eventName,
-    std.ay* eventData)
+    std.basic_string* eventName,
+    std.basic_string* eventData)
   {
     string stringOrEmpty1 = Module1.ToManagedString(eventName);
     string stringOrEmpty2 = Module1.ToManagedString(eventData);
-    Module1.GetAddInContainerDialog((bj*)(((uint*)a) + 3)).ExecuteJSHandlersForEvent(stringOrEmpty1, stringOrEmpty2);
+    Module1.GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).ExecuteJSHandlersForEvent(stringOrEmpty1, stringOrEmpty2);
     // The event goes to the JS handlers first, and only then can a matching event name activate
     // the window.
     Module1.ActivateOnActivationEvent(a, eventName);
   }
 
-  public static unsafe void ActivateOnActivationEvent(AddInContainerDialogWrapper* a, std.ay* eventName)
+  public static unsafe void ActivateOnActivationEvent(AddInContainerDialogWrapper* a, std.basic_string* eventName)
   {
-    if (!Module1.afa((std.ay*)eventName, (sbyte**)Module1.ActivationEventName, new boost.algorithm.is_equal()))
+    if (!Module1.afa((std.basic_string*)eventName, (sbyte**)Module1.ActivationEventName, new boost.algorithm.is_equal()))
       return;
-    GetAddInContainerDialog((bj*)(((uint*)a) + 3)).Activate();
+    GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).Activate();
   }
 
   public static unsafe void DestroySharedPtr(boost.az* a)
@@ -98,7 +98,7 @@ partial class Module1
 
   public static unsafe void ael(boost.bh* a) => Module1.aet(a);
 
-  public static unsafe bool IsRectEmpty(cs.bi* a)
+  public static unsafe bool IsRectEmpty(cs.Rect* a)
   {
     // Returns true when the rectangle has zero width or zero height. Example: left 5 and right 5
     // give width 0, so the result is true whatever the height.
@@ -106,7 +106,7 @@ partial class Module1
   }
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInContainerDialog GetAddInContainerDialog(bj* a)
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInContainerDialog GetAddInContainerDialog(gcroot_AddInContainerDialog* a)
   {
     // The first field holds a GCHandle to the managed dialog. The handle must still be allocated,
     // because FreeAddInContainerDialogHandle frees it and zeroes the field.
@@ -115,15 +115,15 @@ partial class Module1
 
   [DebuggerStepThrough]
   [SecurityCritical]
-  public static unsafe void FreeAddInContainerDialogHandle(bj* a)
+  public static unsafe void FreeAddInContainerDialogHandle(gcroot_AddInContainerDialog* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
   }
 
-  public static unsafe DialogPresenter* GetDialogPresenter(boost.av* a) => (DialogPresenter*)*(int*)a;
+  public static unsafe DialogPresenter* GetDialogPresenter(boost.shared_ptr_DialogPresenter* a) => (DialogPresenter*)*(int*)a;
 
-  public static unsafe std.bg* InitVector(std.bg* a)
+  public static unsafe std.vector* InitVector(std.vector* a)
   {
     *(int*)a = *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 8) = 0;
     return a;
@@ -157,13 +157,13 @@ partial class Module1
 
   public static unsafe void afq(
     boost.detail.function.function_buffer* function_obj_ptr,
-    std.ay* a0,
-    std.ay* a1)
+    std.basic_string* a0,
+    std.basic_string* a1)
   {
     Module1.afw((boost._bi.ar*)function_obj_ptr, a0, a1);
   }
 
-  public static unsafe std.aa* StringEnd(std.ay* a, std.aa* b)
+  public static unsafe std.string_iterator* StringEnd(std.basic_string* a, std.string_iterator* b)
   {
     sbyte* numPtr1 = (sbyte*)a;
     // Strings below 16 bytes of capacity keep their characters inline in the object; from 16 up
@@ -177,7 +177,7 @@ partial class Module1
     return b;
   }
 
-  public static unsafe std.aa* StringBegin(std.ay* a, std.aa* b)
+  public static unsafe std.string_iterator* StringBegin(std.basic_string* a, std.string_iterator* b)
   {
     sbyte* numPtr = (sbyte*)a;
     if (16U <= *(uint*)((IntPtr)a + 20))
@@ -281,7 +281,7 @@ partial class Module1
   /// <summary>
   /// Reports a fixed maximum size of 2147483647 whatever string is passed.
   /// </summary>
-  public static unsafe uint StringMaxSize(std.ay* a) => 2147483647U;
+  public static unsafe uint StringMaxSize(std.basic_string* a) => 2147483647U;
 
   public static unsafe void* AllocateAligned(uint _Bytes)
   {
@@ -313,7 +313,7 @@ partial class Module1
   {
   }
 
-  public static unsafe void InitEmptyString(std.ay* a)
+  public static unsafe void InitEmptyString(std.basic_string* a)
   {
     *(int*)((IntPtr)a + 16) = 0;
     *(int*)((IntPtr)a + 20) = 15;
@@ -340,12 +340,12 @@ partial class Module1
 
   public static unsafe void aim(boost.dr* a) => Module1.ait((boost.ds*)a);
 
-  public static unsafe void SetAddInManagerDialogTitle(AddInManagerDialogWrapper* a, std.ay* title)
+  public static unsafe void SetAddInManagerDialogTitle(AddInManagerDialogWrapper* a, std.basic_string* title)
   {
     sbyte* numPtr = (sbyte*)title;
     if (16U <= *(uint*)((IntPtr)title + 20))
       numPtr = *(sbyte**)title;
-    Module1.GetAddInManagerDialog((dw*)(((uint*)a) + 3)).Text = (string)new String(numPtr);
+    Module1.GetAddInManagerDialog((gcroot_AddInManagerDialog*)(((uint*)a) + 3)).Text = (string)new String(numPtr);
   }
 
   public static unsafe void aip(std.dn* a) => Module1.ais(a);
@@ -353,14 +353,14 @@ partial class Module1
   public static unsafe void aiq(boost.ds* a) => Module1.ait(a);
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog GetAddInManagerDialog(dw* a)
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog GetAddInManagerDialog(gcroot_AddInManagerDialog* a)
   {
     return (PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
   }
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  public static unsafe void FreeAddInManagerDialogHandle(dw* a)
+  public static unsafe void FreeAddInManagerDialogHandle(gcroot_AddInManagerDialog* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
@@ -381,7 +381,7 @@ partial class Module1
 
   public static unsafe void CloseAddInWindow(ChemDrawAPI.AddInWindowWin* a)
   {
-    Module1.GetAddInContainerDialog((bj*)(((uint*)a) + 1)).Close();
+    Module1.GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 1)).Close();
   }
 
   public static unsafe void DestroySharedPtr(boost.et* a)
@@ -434,7 +434,7 @@ partial class Module1
     }
   }
 
-  public static unsafe System.Drawing.Image ImageFromBase64(std.ay* utf8Base64String)
+  public static unsafe System.Drawing.Image ImageFromBase64(std.basic_string* utf8Base64String)
   {
     MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(Module1.ToManagedString(utf8Base64String)));
     // The image is built with validation turned on, then copied to outlive the disposed stream.
@@ -471,14 +471,14 @@ partial class Module1
     columnHeaderName.Width = x - num1;
   }
 
-  public static unsafe void FillAnalogsBox(std.ef* analogs, ComboBox cb)
+  public static unsafe void FillAnalogsBox(std.string_vector* analogs, ComboBox cb)
   {
     cb.Items.Clear();
     // The empty first entry lets the user choose no analog. The entries are 24-byte strings from
     // begin to end.
     cb.Items.Add((object) "");
-    std.ay* right = *(std.ay**)((IntPtr)analogs + 4);
-    for (std.ay* left = *(std.ay**)analogs; left != right; left = (std.ay*)((byte*)left + 24))
+    std.basic_string* right = *(std.basic_string**)((IntPtr)analogs + 4);
+    for (std.basic_string* left = *(std.basic_string**)analogs; left != right; left = (std.basic_string*)((byte*)left + 24))
       cb.Items.Add((object) Module1.ToManagedString(left));
   }
 
@@ -643,7 +643,7 @@ partial class Module1
     Module1.ReleaseCount(num);
   }
 
-  public static unsafe bool StringEquals(std.ay* a, std.ay* _Right)
+  public static unsafe bool StringEquals(std.basic_string* a, std.basic_string* _Right)
   {
     sbyte* numPtr1 = (sbyte*)_Right;
     if (16U <= *(uint*)((IntPtr)_Right + 20))
@@ -672,7 +672,7 @@ partial class Module1
   {
   }
 
-  public static unsafe int StringToInt(std.ay* str)
+  public static unsafe int StringToInt(std.basic_string* str)
   {
     sbyte* chPtr = (sbyte*)str;
     if (16U <= *(uint*)((IntPtr)str + 20))
@@ -680,17 +680,17 @@ partial class Module1
     return Module1.atoi(chPtr);
   }
 
-  public static unsafe void apo(std.ef* a) => Module1.apn(a);
+  public static unsafe void apo(std.string_vector* a) => Module1.apn(a);
 
   [SecuritySafeCritical]
-  public static unsafe ChemDrawDotNetCPP.BiomoleculeEditorDialog GetBiomoleculeEditorDialog(gr* a)
+  public static unsafe ChemDrawDotNetCPP.BiomoleculeEditorDialog GetBiomoleculeEditorDialog(gcroot_BiomoleculeEditorDialog* a)
   {
     return (ChemDrawDotNetCPP.BiomoleculeEditorDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
   }
 
   [DebuggerStepThrough]
   [SecurityCritical]
-  public static unsafe void FreeBiomoleculeEditorDialogHandle(gr* a)
+  public static unsafe void FreeBiomoleculeEditorDialogHandle(gcroot_BiomoleculeEditorDialog* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
@@ -698,41 +698,41 @@ partial class Module1
 
   [SecuritySafeCritical]
   public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog GetChemDrawCloudDialog(
-    gx* a)
+    gcroot_ChemDrawCloudDialog* a)
   {
     return (PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
   }
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  public static unsafe void FreeChemDrawCloudDialogHandle(gx* a)
+  public static unsafe void FreeChemDrawCloudDialogHandle(gcroot_ChemDrawCloudDialog* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
   }
 
   public static unsafe void ResetChemDrawCloudDialog(
-    msclr.gw* a,
+    msclr.auto_gcroot_ChemDrawCloudDialog* a,
     PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog _new_ptr)
   {
     // Giving back the same dialog does nothing, so the current one is not disposed while it is
     // still kept. Otherwise the old dialog is disposed before the handle is pointed at the new
     // one.
-    if (Module1.GetChemDrawCloudDialog((gx*)a) == _new_ptr)
+    if (Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)a) == _new_ptr)
       return;
-    if (Module1.GetChemDrawCloudDialog((gx*)a) != null)
+    if (Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)a) != null)
     {
-      PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog cloudDrawCloudDialog = Module1.GetChemDrawCloudDialog((gx*)a);
+      PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog cloudDrawCloudDialog = Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)a);
       if (cloudDrawCloudDialog != null)
         cloudDrawCloudDialog.Dispose();
     }
-    Module1.SetChemDrawCloudDialog((gx*)a, _new_ptr);
+    Module1.SetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)a, _new_ptr);
   }
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  public static unsafe gx* SetChemDrawCloudDialog(
-    gx* a,
+  public static unsafe gcroot_ChemDrawCloudDialog* SetChemDrawCloudDialog(
+    gcroot_ChemDrawCloudDialog* a,
     PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog t)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
@@ -748,14 +748,14 @@ partial class Module1
 
   [SecuritySafeCritical]
   public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertiesDialog GetDocumentPropertiesDialog(
-    hd* a)
+    gcroot_DocumentPropertiesDialog* a)
   {
     return (PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertiesDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
   }
 
   [DebuggerStepThrough]
   [SecurityCritical]
-  public static unsafe void FreeDocumentPropertiesDialogHandle(hd* a)
+  public static unsafe void FreeDocumentPropertiesDialogHandle(gcroot_DocumentPropertiesDialog* a)
   {
     ((GCHandle)new IntPtr(*(int*)a)).Free();
     *(int*)a = 0;
@@ -826,7 +826,7 @@ partial class Module1
     Module1.ReleaseCount(num);
   }
 
-  public static unsafe void DestroySharedPtr(boost.av* a)
+  public static unsafe void DestroySharedPtr(boost.shared_ptr_DialogPresenter* a)
   {
     uint num = (uint)*(int*)((IntPtr)a + 4);
     if (num <= 0U)
@@ -842,7 +842,7 @@ partial class Module1
       return;
     // Copies the toolbar's insert or overwrite choice into the document's sequence handler, then
     // refreshes the document.
-    if (Module1.GetHELMToolbar((hl*)((IntPtr)a + 456)).IsInsertMode())
+    if (Module1.GetHELMToolbar((gcroot_HELMToolbar*)((IntPtr)a + 456)).IsInsertMode())
       Module1.SetBiopolymerEditMode(Module1.GetSequenceHandler((DocumentBase*)presenter), SequenceHandler.BiopolymerEditMode.Insert, true);
     else
       Module1.SetBiopolymerEditMode(Module1.GetSequenceHandler((DocumentBase*)presenter), SequenceHandler.BiopolymerEditMode.Overwrite, true);
@@ -851,7 +851,7 @@ partial class Module1
 
   public static unsafe void SelectBiopolymerTool(HELMToolbarManaged* a)
   {
-    PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar toolbar = Module1.GetHELMToolbar((hl*)((IntPtr)a + 456));
+    PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar toolbar = Module1.GetHELMToolbar((gcroot_HELMToolbar*)((IntPtr)a + 456));
     Module1.SetCurrentTool(Module1.GetActiveDocument((Presenter*)((IntPtr)a + 488)), ToolID.Biopolymer, (short)(int)Module1.ToResidueCode(toolbar.SelectedPolymerType), true);
   }
 
@@ -862,13 +862,13 @@ partial class Module1
     if (Module1.GetCurrentTool() == ToolID.Biopolymer)
     {
       ccePolymerType polymerType = Module1.ToPolymerType((ResidueCodeEnum)Module1.GetCurrentToolSubType());
-      Module1.GetHELMToolbar((hl*)((IntPtr)a + 456)).SelectedPolymerType = polymerType;
+      Module1.GetHELMToolbar((gcroot_HELMToolbar*)((IntPtr)a + 456)).SelectedPolymerType = polymerType;
     }
     Module1.asf(a);
   }
 
-  public static unsafe string HasHELMToolbar(msclr.hk* a)
+  public static unsafe string HasHELMToolbar(msclr.auto_gcroot_HELMToolbar* a)
   {
-    return Module1.GetHELMToolbar((hl*)a) == null ? msclr._detail_class._safe_false : msclr._detail_class._safe_true;
+    return Module1.GetHELMToolbar((gcroot_HELMToolbar*)a) == null ? msclr._detail_class._safe_false : msclr._detail_class._safe_true;
   }
 }

@@ -53,7 +53,7 @@ internal static unsafe class Host
   }
 
   /// <summary>Writes a std::string at s: inline below 16 bytes, else on the heap.</summary>
-  public static std.ay* InitString(std.ay* s, string text)
+  public static std.basic_string* InitString(std.basic_string* s, string text)
   {
     int length = Encoding.UTF8.GetByteCount(text);
     if (length < 16)
@@ -65,9 +65,9 @@ internal static unsafe class Host
     return s;
   }
 
-  public static std.ay* NewString(string text) => InitString((std.ay*)Alloc(StringSize), text);
+  public static std.basic_string* NewString(string text) => InitString((std.basic_string*)Alloc(StringSize), text);
 
-  public static void FreeString(std.ay* s)
+  public static void FreeString(std.basic_string* s)
   {
     if (16U <= *(uint*)((IntPtr)s + 20))
       Module1.delete(*(sbyte**)s, 0U);
@@ -111,8 +111,8 @@ internal static unsafe class Host
   public static DocumentProperty* NewDocumentProperty(string name, string value, int type, bool readOnly)
   {
     byte* p = (byte*)Alloc(2 * StringSize + 8);
-    InitString((std.ay*)p, name);
-    InitString((std.ay*)(p + StringSize), value);
+    InitString((std.basic_string*)p, name);
+    InitString((std.basic_string*)(p + StringSize), value);
     *(int*)(p + 2 * StringSize) = type;
     *(bool*)(p + 2 * StringSize + 4) = readOnly;
     return (DocumentProperty*)p;
@@ -135,7 +135,7 @@ internal static unsafe class Host
     {
       var function = (boost.detail.function.function_buffer*)Alloc(IntPtr.Size);
       *(IntPtr*)function = wrapper;
-      std.ay* a0 = NewString(name), a1 = NewString(data);
+      std.basic_string* a0 = NewString(name), a1 = NewString(data);
       Module1.afq(function, a0, a1);
       FreeString(a0);
       FreeString(a1);

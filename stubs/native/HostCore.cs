@@ -56,9 +56,9 @@ partial class Module1
 
   public static ccePolymerType ToPolymerType(ResidueCodeEnum residueCode) => (ccePolymerType)(int)residueCode;
 
-  public static unsafe std.ay* bfi(DocumentProperty* p) => (std.ay*)p;
+  public static unsafe std.basic_string* bfi(DocumentProperty* p) => (std.basic_string*)p;
 
-  public static unsafe std.ay* bfj(DocumentProperty* p) => (std.ay*)((IntPtr)p + Host.StringSize);
+  public static unsafe std.basic_string* bfj(DocumentProperty* p) => (std.basic_string*)((IntPtr)p + Host.StringSize);
 
   public static unsafe int bfk(DocumentProperty* p) => *(int*)((IntPtr)p + 2 * Host.StringSize);
 
