@@ -29,10 +29,10 @@ partial class Module1
     bad((PresentableDialog*)a);
   }
 
-  public static unsafe void ShowAddInContainerDialog(AddInContainerDialogWrapper* a)
+  public static unsafe void ShowAddInContainerDialog(AddInContainerDialogWrapper* wrapper)
   {
-    ConnectToAddIn(a);
-    GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).ShowDialog();
+    ConnectToAddIn(wrapper);
+    GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)wrapper) + 3)).ShowDialog();
   }
 
   public static unsafe void adu(boost.signals2.slot_base* a)
@@ -45,47 +45,45 @@ partial class Module1
     aer((boost.be*)a);
   }
 
-  public static unsafe void OnAddInStatusChange(AddInContainerDialogWrapper* a, AddIn.StatusChangeType addinStatusChangeType)
+  public static unsafe void OnAddInStatusChange(AddInContainerDialogWrapper* wrapper, AddIn.StatusChangeType addinStatusChangeType)
   {
     // Type 0 brings the window to the front, Closed closes it, and every other change is ignored.
-    if ((int)addinStatusChangeType != 0)
+    if (addinStatusChangeType != 0)
     {
       if (addinStatusChangeType != AddIn.StatusChangeType.Closed)
         return;
-      GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).Close();
+      GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)wrapper) + 3)).Close();
     }
     else
-      GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).BringToFront();
+      GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)wrapper) + 3)).BringToFront();
   }
 
   public static unsafe void OnAddInEvent(
-    AddInContainerDialogWrapper* a,
+    AddInContainerDialogWrapper* wrapper,
     std.basic_string* eventName,
     std.basic_string* eventData)
   {
-    string stringOrEmpty1 = Module1.ToManagedString(eventName);
-    string stringOrEmpty2 = Module1.ToManagedString(eventData);
-    Module1.GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).ExecuteJSHandlersForEvent(stringOrEmpty1, stringOrEmpty2);
+    Module1.GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)wrapper) + 3)).ExecuteJSHandlersForEvent(Module1.ToManagedString(eventName), Module1.ToManagedString(eventData));
     // The event goes to the JS handlers first, and only then can a matching event name activate
     // the window.
-    Module1.ActivateOnActivationEvent(a, eventName);
+    Module1.ActivateOnActivationEvent(wrapper, eventName);
   }
 
-  public static unsafe void ActivateOnActivationEvent(AddInContainerDialogWrapper* a, std.basic_string* eventName)
+  public static unsafe void ActivateOnActivationEvent(AddInContainerDialogWrapper* wrapper, std.basic_string* eventName)
   {
-    if (!Module1.afa((std.basic_string*)eventName, (sbyte**)Module1.ActivationEventName, new boost.algorithm.is_equal()))
+    if (!Module1.afa(eventName, (sbyte**)Module1.ActivationEventName, new boost.algorithm.is_equal()))
       return;
-    GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 3)).Activate();
+    GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)wrapper) + 3)).Activate();
   }
 
   public static unsafe void DestroySharedPtr(boost.az* a)
   {
     // A zero count at offset 4 means there is nothing to release, so ReleaseCount is called only
     // with a nonzero value.
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
   public static unsafe void aec(boost.ah* a) => Module1.aet((boost.bh*)a);
@@ -98,53 +96,53 @@ partial class Module1
 
   public static unsafe void ael(boost.bh* a) => Module1.aet(a);
 
-  public static unsafe bool IsRectEmpty(cs.Rect* a)
+  public static unsafe bool IsRectEmpty(cs.Rect* rect)
   {
     // Returns true when the rectangle has zero width or zero height. Example: left 5 and right 5
     // give width 0, so the result is true whatever the height.
-    return Math.Abs(*(int*)((IntPtr)a + 12) - *(int*)((IntPtr)a + 4)) > 0 && Math.Abs(*(int*)((IntPtr)a + 8) - *(int*)a) > 0 ? (byte)0 != 0 : (byte)1 != 0;
+    return Math.Abs(*(int*)((IntPtr)rect + 12) - *(int*)((IntPtr)rect + 4)) > 0 && Math.Abs(*(int*)((IntPtr)rect + 8) - *(int*)rect) > 0 ? false : true;
   }
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInContainerDialog GetAddInContainerDialog(gcroot_AddInContainerDialog* a)
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInContainerDialog GetAddInContainerDialog(gcroot_AddInContainerDialog* root)
   {
     // The first field holds a GCHandle to the managed dialog. The handle must still be allocated,
     // because FreeAddInContainerDialogHandle frees it and zeroes the field.
-    return (PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInContainerDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
+    return (PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInContainerDialog)((GCHandle)new IntPtr(*(int*)root)).Target;
   }
 
   [DebuggerStepThrough]
   [SecurityCritical]
-  public static unsafe void FreeAddInContainerDialogHandle(gcroot_AddInContainerDialog* a)
+  public static unsafe void FreeAddInContainerDialogHandle(gcroot_AddInContainerDialog* root)
   {
-    ((GCHandle)new IntPtr(*(int*)a)).Free();
-    *(int*)a = 0;
+    ((GCHandle)new IntPtr(*(int*)root)).Free();
+    *(int*)root = 0;
   }
 
   public static unsafe DialogPresenter* GetDialogPresenter(boost.shared_ptr_DialogPresenter* a) => (DialogPresenter*)*(int*)a;
 
-  public static unsafe std.vector* InitVector(std.vector* a)
+  public static unsafe std.vector* InitVector(std.vector* vector)
   {
-    *(int*)a = *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 8) = 0;
-    return a;
+    *(int*)vector = *(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 8) = 0;
+    return vector;
   }
 
   public static unsafe void afc(std.bk* a, std.bl* _Al, std.bm* _Rootnode)
   {
     // A nonzero byte at offset 13 marks the sentinel, so a tree whose root is the sentinel has
     // nothing to release.
-    if ((int)*((sbyte*)_Rootnode + 13) != 0)
+    if (*((sbyte*)_Rootnode + 13) != 0)
       return;
     do
     {
       // Releases the subtree at offset 8 by recursion, then moves to the node at offset 0 before
       // freeing the current one, because that link cannot be read after the node is freed.
       Module1.afc(a, _Al, *(std.bm**)((IntPtr)_Rootnode + 8));
-      std.bm* bmPtr = _Rootnode;
+      std.bm* node = _Rootnode;
       _Rootnode = *(std.bm**)_Rootnode;
-      Module1.afe(_Al, bmPtr);
+      Module1.afe(_Al, node);
     }
-    while ((int)*((sbyte*)_Rootnode + 13) == 0);
+    while (*((sbyte*)_Rootnode + 13) == 0);
   }
 
   public static unsafe void afm(boost._bi.aq* a, boost.signals2.detail.tracked_objects_visitor* v)
@@ -163,34 +161,34 @@ partial class Module1
     Module1.afw((boost._bi.ar*)function_obj_ptr, a0, a1);
   }
 
-  public static unsafe std.string_iterator* StringEnd(std.basic_string* a, std.string_iterator* b)
+  public static unsafe std.string_iterator* StringEnd(std.basic_string* str, std.string_iterator* result)
   {
-    sbyte* numPtr1 = (sbyte*)a;
+    sbyte* data = (sbyte*)str;
     // Strings below 16 bytes of capacity keep their characters inline in the object; from 16 up
     // the first field points to heap storage. The length is at offset 16 and the capacity at
     // offset 20.
-    if (16U <= *(uint*)((IntPtr)a + 20))
-      numPtr1 = *(sbyte**)a;
+    if (16U <= *(uint*)((IntPtr)str + 20))
+      data = *(sbyte**)str;
     // Gives the address one past the last character, that is data start plus length.
-    sbyte* numPtr2 = *(sbyte**)((IntPtr)a + 16) + (int)numPtr1;
-    *(int*)b = (int)numPtr2;
-    return b;
+    sbyte* end = *(sbyte**)((IntPtr)str + 16) + (int)data;
+    *(int*)result = (int)end;
+    return result;
   }
 
-  public static unsafe std.string_iterator* StringBegin(std.basic_string* a, std.string_iterator* b)
+  public static unsafe std.string_iterator* StringBegin(std.basic_string* str, std.string_iterator* result)
   {
-    sbyte* numPtr = (sbyte*)a;
-    if (16U <= *(uint*)((IntPtr)a + 20))
-      numPtr = *(sbyte**)a;
-    *(int*)b = (int)numPtr;
-    return b;
+    sbyte* data = (sbyte*)str;
+    if (16U <= *(uint*)((IntPtr)str + 20))
+      data = *(sbyte**)str;
+    *(int*)result = (int)data;
+    return result;
   }
 
   public static unsafe bool TypeIndexEquals(
-    boost.typeindex.stl_type_index* a,
+    boost.typeindex.stl_type_index* lhs,
     boost.typeindex.stl_type_index* rhs)
   {
-    return (byte)(__std_type_info_compare((__std_type_info_data*)(*(int*)a + 4), (__std_type_info_data*)(*(int*)rhs + 4)) == 0 ? 1 : 0) != 0;
+    return __std_type_info_compare((__std_type_info_data*)(*(int*)lhs + 4), (__std_type_info_data*)(*(int*)rhs + 4)) == 0;
   }
 
   public static unsafe void agd(boost.cu* a)
@@ -248,14 +246,13 @@ partial class Module1
     }
   }
 
-  public static unsafe void DestroyVariant(boost.ae* a, boost.detail.variant.destroyer* visitor)
+  public static unsafe void DestroyVariant(boost.ae* variant, boost.detail.variant.destroyer* visitor)
   {
-    int num = *(int*)a;
+    int internal_which = *(int*)variant;
     // A negative index is stored as -1 - n, so -1 maps back to 0. The raw value still goes through
     // as the internal index.
-    int negative = num >= 0 ? num : -1 - num;
-    boost.ae.has_fallback_type_ no_backup_flag = new boost.ae.has_fallback_type_();
-    Module1.agj(num, negative, visitor, (void*)((IntPtr)a + 4), new boost.mpl.ad(), no_backup_flag, (boost.mpl.cz*)null, (boost.detail.variant.cy*)null);
+    int logical_which = internal_which >= 0 ? internal_which : -1 - internal_which;
+    Module1.agj(internal_which, logical_which, visitor, (void*)((IntPtr)variant + 4), new boost.mpl.ad(), new boost.ae.has_fallback_type_(), null, null);
   }
 
   public static unsafe void delete(void* A_0, void* A_1, i.__clr_placement_new_t A_2)
@@ -264,10 +261,10 @@ partial class Module1
 
   public static unsafe void DestroySharedCount(boost.detail.shared_count* a)
   {
-    uint num = (uint)*(int*)a;
-    if (num <= 0U)
+    uint count = (uint)*(int*)a;
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
   public static unsafe void ags(std.dh._Bxty* a)
@@ -281,17 +278,17 @@ partial class Module1
   /// <summary>
   /// Reports a fixed maximum size of 2147483647 whatever string is passed.
   /// </summary>
-  public static unsafe uint StringMaxSize(std.basic_string* a) => 2147483647U;
+  public static unsafe uint StringMaxSize(std.basic_string* str) => 2147483647U;
 
   public static unsafe void* AllocateAligned(uint _Bytes)
   {
     // The 35 extra bytes cover up to 31 bytes of alignment padding plus the 4-byte back pointer;
     // if the sum wraps past uint range it is no longer larger than _Bytes, so the overflow check
     // runs first.
-    uint num = _Bytes + 35U;
-    if (num <= _Bytes)
+    uint padded = _Bytes + 35U;
+    if (padded <= _Bytes)
       Module1.ThrowBadArrayNewLength();
-    uint block = (uint)Module1.@new(num);
+    uint block = (uint)Module1.@new(padded);
     if (block == 0U)
     {
       Module1._invalid_parameter_noinfo_noreturn();
@@ -313,19 +310,19 @@ partial class Module1
   {
   }
 
-  public static unsafe void InitEmptyString(std.basic_string* a)
+  public static unsafe void InitEmptyString(std.basic_string* str)
   {
-    *(int*)((IntPtr)a + 16) = 0;
-    *(int*)((IntPtr)a + 20) = 15;
-    *(sbyte*)a = (sbyte)0;
+    *(int*)((IntPtr)str + 16) = 0;
+    *(int*)((IntPtr)str + 20) = 15;
+    *(sbyte*)str = 0;
   }
 
   public static unsafe void DestroySharedPtr(boost.dp* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
   public static unsafe void OnAddInEnabledChanged(object sender, int rowIndex, bool enabled)
@@ -340,12 +337,12 @@ partial class Module1
 
   public static unsafe void aim(boost.dr* a) => Module1.ait((boost.ds*)a);
 
-  public static unsafe void SetAddInManagerDialogTitle(AddInManagerDialogWrapper* a, std.basic_string* title)
+  public static unsafe void SetAddInManagerDialogTitle(AddInManagerDialogWrapper* wrapper, std.basic_string* title)
   {
-    sbyte* numPtr = (sbyte*)title;
+    sbyte* chars = (sbyte*)title;
     if (16U <= *(uint*)((IntPtr)title + 20))
-      numPtr = *(sbyte**)title;
-    Module1.GetAddInManagerDialog((gcroot_AddInManagerDialog*)(((uint*)a) + 3)).Text = (string)new String(numPtr);
+      chars = *(sbyte**)title;
+    Module1.GetAddInManagerDialog((gcroot_AddInManagerDialog*)(((uint*)wrapper) + 3)).Text = new String(chars);
   }
 
   public static unsafe void aip(std.dn* a) => Module1.ais(a);
@@ -353,17 +350,17 @@ partial class Module1
   public static unsafe void aiq(boost.ds* a) => Module1.ait(a);
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog GetAddInManagerDialog(gcroot_AddInManagerDialog* a)
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog GetAddInManagerDialog(gcroot_AddInManagerDialog* root)
   {
-    return (PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
+    return (PerkinElmer.ChemDraw.ChemDrawDotNET.AddIns.AddInManagerDialog)((GCHandle)new IntPtr(*(int*)root)).Target;
   }
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  public static unsafe void FreeAddInManagerDialogHandle(gcroot_AddInManagerDialog* a)
+  public static unsafe void FreeAddInManagerDialogHandle(gcroot_AddInManagerDialog* root)
   {
-    ((GCHandle)new IntPtr(*(int*)a)).Free();
-    *(int*)a = 0;
+    ((GCHandle)new IntPtr(*(int*)root)).Free();
+    *(int*)root = 0;
   }
 
   public static unsafe std.eb* ajb(std.eb* a, std._Exact_args_t __unnamed000, std.dz* _This_arg)
@@ -373,23 +370,23 @@ partial class Module1
 
   public static unsafe void DestroySharedPtr(boost.eg* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
-  public static unsafe void CloseAddInWindow(ChemDrawAPI.AddInWindowWin* a)
+  public static unsafe void CloseAddInWindow(ChemDrawAPI.AddInWindowWin* window)
   {
-    Module1.GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)a) + 1)).Close();
+    Module1.GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)window) + 1)).Close();
   }
 
   public static unsafe void DestroySharedPtr(boost.et* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
   public static unsafe void aju() => Module1.sn = Module1.generic_category();
@@ -400,18 +397,18 @@ partial class Module1
 
   public static unsafe void DestroySharedPtr(boost.ew* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
   public static unsafe void DestroyExceptionPtr(boost.exception_ptr* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
   public static void FillPolymerTypeBox(ComboBox cb, int polymerType)
@@ -422,14 +419,14 @@ partial class Module1
     switch (polymerType)
     {
       case 0:
-        cb.Items.Add((object) "Backbone");
+        cb.Items.Add("Backbone");
         break;
       case 1:
-        cb.Items.Add((object) "Backbone");
-        cb.Items.Add((object) "Branch");
+        cb.Items.Add("Backbone");
+        cb.Items.Add("Branch");
         break;
       default:
-        cb.Items.Add((object) "Unspecified");
+        cb.Items.Add("Unspecified");
         break;
     }
   }
@@ -438,8 +435,8 @@ partial class Module1
   {
     MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(Module1.ToManagedString(utf8Base64String)));
     // The image is built with validation turned on, then copied to outlive the disposed stream.
-    System.Drawing.Image decoded = System.Drawing.Image.FromStream((Stream)memoryStream, true);
-    System.Drawing.Image image = (System.Drawing.Image) new System.Drawing.Bitmap(decoded);
+    System.Drawing.Image decoded = System.Drawing.Image.FromStream(memoryStream, true);
+    System.Drawing.Image image = new System.Drawing.Bitmap(decoded);
     decoded.Dispose();
     if (memoryStream != null)
       memoryStream.Dispose();
@@ -450,25 +447,25 @@ partial class Module1
   {
     // The other visible columns are sized to their headers first, and the named column takes the
     // width that is left. If they need more than the client width, that width goes negative.
-    int x = lv.ClientSize.Width;
-    int num1 = 0;
+    int clientWidth = lv.ClientSize.Width;
+    int otherWidths = 0;
     if (0 < lv.Columns.Count)
     {
-      int num2 = 0;
+      int index = 0;
       do
       {
-        ColumnHeader column = lv.Columns[num2];
+        ColumnHeader column = lv.Columns[index];
         // Zero-width columns count as hidden and are neither resized nor counted.
         if (column != columnHeaderName && column.Width != 0)
         {
-          lv.AutoResizeColumn(num2, ColumnHeaderAutoResizeStyle.HeaderSize);
-          num1 = column.Width + num1;
+          lv.AutoResizeColumn(index, ColumnHeaderAutoResizeStyle.HeaderSize);
+          otherWidths = column.Width + otherWidths;
         }
-        ++num2;
+        ++index;
       }
-      while (num2 < lv.Columns.Count);
+      while (index < lv.Columns.Count);
     }
-    columnHeaderName.Width = x - num1;
+    columnHeaderName.Width = clientWidth - otherWidths;
   }
 
   public static unsafe void FillAnalogsBox(std.string_vector* analogs, ComboBox cb)
@@ -476,19 +473,18 @@ partial class Module1
     cb.Items.Clear();
     // The empty first entry lets the user choose no analog. The entries are 24-byte strings from
     // begin to end.
-    cb.Items.Add((object) "");
-    std.basic_string* right = *(std.basic_string**)((IntPtr)analogs + 4);
-    for (std.basic_string* left = *(std.basic_string**)analogs; left != right; left = (std.basic_string*)((byte*)left + 24))
-      cb.Items.Add((object) Module1.ToManagedString(left));
+    cb.Items.Add("");
+    std.basic_string* end = *(std.basic_string**)((IntPtr)analogs + 4);
+    for (std.basic_string* analog = *(std.basic_string**)analogs; analog != end; analog = (std.basic_string*)((byte*)analog + 24))
+      cb.Items.Add(Module1.ToManagedString(analog));
   }
 
   public static string GetDrawingXml(AxChemDrawControlConst11.AxChemDrawCtl cdax)
   {
     // An empty drawing gives an empty string without asking the control for XML.
-    if (((ChemDrawControlConst11.IChemDrawObjects)cdax.Objects).Count == 0)
+    if (cdax.Objects.Count == 0)
       return string.Empty;
-    string str = cdax.get_Data((object) "text/xml").ToString();
-    return str == null ? string.Empty : str;
+    return cdax.get_Data("text/xml").ToString() ?? string.Empty;
   }
 
   /// <summary>
@@ -497,34 +493,32 @@ partial class Module1
   /// </summary>
   public static unsafe void BeginModalDialog()
   {
-    short* active = __imp_gModalDialogActive;
-    *active = (short)(*active + 1);
+    ++*__imp_gModalDialogActive;
     ShowAppToolBars(0, false, (ShowAppToolBarTypes)1, (ShowAppToolBarPersistence)1);
     PluginSetShowToolsOff();
   }
 
   public static unsafe void EndModalDialog()
   {
-    short* active = __imp_gModalDialogActive;
-    *active = (short)(*active - 1);
+    --*__imp_gModalDialogActive;
     PluginSetShowToolsOn();
     ShowAppToolBars(0, true, (ShowAppToolBarTypes)1, (ShowAppToolBarPersistence)1);
   }
 
   public static unsafe void DestroySharedPtr(boost.ez* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
   public static unsafe void DestroySharedPtr(boost.fa* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
   public static unsafe void akp(std.eu* a) => Module1.alb((std.ff*)a, (std.fh*)a);
@@ -533,34 +527,34 @@ partial class Module1
 
   public static unsafe std.fh* aks(std.em* a) => (std.fh*)a;
 
-  public static unsafe std.em* InitTree(std.em* a, cceRGroupNumStringLess* _Parg)
+  public static unsafe std.em* InitTree(std.em* tree, cceRGroupNumStringLess* _Parg)
   {
-    *(int*)a = 0;
-    *(int*)((IntPtr)a + 4) = 0;
-    *(int*)a = (int)Module1.NewHeadNode((std.fh*)a);
-    return a;
+    *(int*)tree = 0;
+    *(int*)((IntPtr)tree + 4) = 0;
+    *(int*)tree = (int)Module1.NewHeadNode((std.fh*)tree);
+    return tree;
   }
 
   public static unsafe std.fe* NewHeadNode(std.fh* _Al)
   {
-    std.fe* pfeVar = Module1.AllocateNodes(_Al, 1U);
-    *(int*)pfeVar = (int)pfeVar;
-    *(int*)((IntPtr)pfeVar + 4) = (int)pfeVar;
-    *(int*)((IntPtr)pfeVar + 8) = (int)pfeVar;
-    *((sbyte*)pfeVar + 12) = (sbyte)1;
-    *((sbyte*)pfeVar + 13) = (sbyte)1;
-    return pfeVar;
+    std.fe* node = Module1.AllocateNodes(_Al, 1U);
+    *(int*)node = (int)node;
+    *(int*)((IntPtr)node + 4) = (int)node;
+    *(int*)((IntPtr)node + 8) = (int)node;
+    *((sbyte*)node + 12) = 1;
+    *((sbyte*)node + 13) = 1;
+    return node;
   }
 
   public static unsafe void alp(std.fl* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.alb(num, *(std.fe**)a);
+    Module1.alb(count, *(std.fe**)a);
   }
 
-  public static unsafe std.fe* AllocateNodes(std.fh* a, uint _Count)
+  public static unsafe std.fe* AllocateNodes(std.fh* _Al, uint _Count)
   {
     // Caps the count so that _Count * 184 stays inside 32 bits; 23342213 * 184 is just under 2^32.
     if (_Count > 23342213U)
@@ -568,17 +562,17 @@ partial class Module1
     uint _Bytes = _Count * 184U;
     // Requests of 4096 bytes or more take the aligned path through AllocateAligned, a zero count
     // returns null, and anything else comes from plain new.
-    return _Bytes >= 4096U ? (std.fe*)Module1.AllocateAligned(_Bytes) : (_Bytes == 0U ? (std.fe*)null : (std.fe*)Module1.@new(_Bytes));
+    return _Bytes >= 4096U ? (std.fe*)Module1.AllocateAligned(_Bytes) : (_Bytes == 0U ? null : (std.fe*)Module1.@new(_Bytes));
   }
 
   public static unsafe void alt(std.fo* a) => Module1.alv((std.fn*)a);
 
   public static unsafe void alv(std.fn* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint node = (uint)*(int*)((IntPtr)a + 4);
+    if (node <= 0U)
       return;
-    Module1.delete((void*)num, 184U);
+    Module1.delete((void*)node, 184U);
   }
 
   /// <summary>
@@ -587,21 +581,21 @@ partial class Module1
   /// </summary>
   public static unsafe void ame(std.ff* a, std.fh* _Al, std.fe* _Rootnode)
   {
-    if ((int)*((sbyte*)_Rootnode + 13) != 0)
+    if (*((sbyte*)_Rootnode + 13) != 0)
       return;
     do
     {
       Module1.ame(a, _Al, *(std.fe**)((IntPtr)_Rootnode + 8));
-      std.fe* fePtr = _Rootnode;
+      std.fe* node = _Rootnode;
       _Rootnode = *(std.fe**)_Rootnode;
-      Module1.ana(_Al, fePtr);
+      Module1.ana(_Al, node);
     }
-    while ((int)*((sbyte*)_Rootnode + 13) == 0);
+    while (*((sbyte*)_Rootnode + 13) == 0);
   }
 
-  public static unsafe void* anb(boost.detail.fr* a) => (void*)null;
+  public static unsafe void* anb(boost.detail.fr* a) => null;
 
-  public static unsafe void* anc(boost.detail.fr* a, type_info* A_0) => (void*)null;
+  public static unsafe void* anc(boost.detail.fr* a, type_info* A_0) => null;
 
   public static unsafe void DisposeMonomerTemplate(boost.detail.fr* a) => Module1.DeleteMonomerTemplate(*(cceMonomerTemplate**)((IntPtr)a + 12));
 
@@ -615,50 +609,50 @@ partial class Module1
 
   public static unsafe void anl(std.ff* a, std.fh* _Al, std.fe* _Rootnode)
   {
-    if ((int)*((sbyte*)_Rootnode + 13) != 0)
+    if (*((sbyte*)_Rootnode + 13) != 0)
       return;
     do
     {
       Module1.anl(a, _Al, *(std.fe**)((IntPtr)_Rootnode + 8));
-      std.fe* fePtr = _Rootnode;
+      std.fe* node = _Rootnode;
       _Rootnode = *(std.fe**)_Rootnode;
-      Module1.ana(_Al, fePtr);
+      Module1.ana(_Al, node);
     }
-    while ((int)*((sbyte*)_Rootnode + 13) == 0);
+    while (*((sbyte*)_Rootnode + 13) == 0);
   }
 
-  public static unsafe void* ano(boost.detail.fs* a) => (void*)null;
+  public static unsafe void* ano(boost.detail.fs* a) => null;
 
-  public static unsafe void* anp(boost.detail.fs* a, type_info* A_0) => (void*)null;
+  public static unsafe void* anp(boost.detail.fs* a, type_info* A_0) => null;
 
-  public static unsafe void* anr(boost.detail.ft* a) => (void*)null;
+  public static unsafe void* anr(boost.detail.ft* a) => null;
 
-  public static unsafe void* ans(boost.detail.ft* a, type_info* A_0) => (void*)null;
+  public static unsafe void* ans(boost.detail.ft* a, type_info* A_0) => null;
 
   public static unsafe void DestroySharedPtr(boost.fd* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
-  public static unsafe bool StringEquals(std.basic_string* a, std.basic_string* _Right)
+  public static unsafe bool StringEquals(std.basic_string* _Left, std.basic_string* _Right)
   {
-    sbyte* numPtr1 = (sbyte*)_Right;
+    sbyte* right = (sbyte*)_Right;
     if (16U <= *(uint*)((IntPtr)_Right + 20))
-      numPtr1 = *(sbyte**)_Right;
-    sbyte* numPtr2 = (sbyte*)a;
-    if (16U <= *(uint*)((IntPtr)a + 20))
-      numPtr2 = *(sbyte**)a;
-    uint num1 = *(uint*)((IntPtr)a + 16);
+      right = *(sbyte**)_Right;
+    sbyte* left = (sbyte*)_Left;
+    if (16U <= *(uint*)((IntPtr)_Left + 20))
+      left = *(sbyte**)_Left;
+    uint length = *(uint*)((IntPtr)_Left + 16);
     // Strings of different length are never equal; after that the bytes are compared exactly, with
     // no case folding.
-    if ((int)num1 != *(int*)((IntPtr)_Right + 16))
+    if ((int)length != *(int*)((IntPtr)_Right + 16))
       return false;
-    for (uint index = 0; index < num1; ++index)
+    for (uint index = 0; index < length; ++index)
     {
-      if (numPtr2[index] != numPtr1[index])
+      if (left[index] != right[index])
         return false;
     }
     return true;
@@ -674,70 +668,70 @@ partial class Module1
 
   public static unsafe int StringToInt(std.basic_string* str)
   {
-    sbyte* chPtr = (sbyte*)str;
+    sbyte* chars = (sbyte*)str;
     if (16U <= *(uint*)((IntPtr)str + 20))
-      chPtr = *(sbyte**)str;
-    return Module1.atoi(chPtr);
+      chars = *(sbyte**)str;
+    return Module1.atoi(chars);
   }
 
   public static unsafe void apo(std.string_vector* a) => Module1.apn(a);
 
   [SecuritySafeCritical]
-  public static unsafe ChemDrawDotNetCPP.BiomoleculeEditorDialog GetBiomoleculeEditorDialog(gcroot_BiomoleculeEditorDialog* a)
+  public static unsafe ChemDrawDotNetCPP.BiomoleculeEditorDialog GetBiomoleculeEditorDialog(gcroot_BiomoleculeEditorDialog* root)
   {
-    return (ChemDrawDotNetCPP.BiomoleculeEditorDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
+    return (ChemDrawDotNetCPP.BiomoleculeEditorDialog)((GCHandle)new IntPtr(*(int*)root)).Target;
   }
 
   [DebuggerStepThrough]
   [SecurityCritical]
-  public static unsafe void FreeBiomoleculeEditorDialogHandle(gcroot_BiomoleculeEditorDialog* a)
+  public static unsafe void FreeBiomoleculeEditorDialogHandle(gcroot_BiomoleculeEditorDialog* root)
   {
-    ((GCHandle)new IntPtr(*(int*)a)).Free();
-    *(int*)a = 0;
+    ((GCHandle)new IntPtr(*(int*)root)).Free();
+    *(int*)root = 0;
   }
 
   [SecuritySafeCritical]
   public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog GetChemDrawCloudDialog(
-    gcroot_ChemDrawCloudDialog* a)
+    gcroot_ChemDrawCloudDialog* root)
   {
-    return (PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
+    return (PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog)((GCHandle)new IntPtr(*(int*)root)).Target;
   }
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  public static unsafe void FreeChemDrawCloudDialogHandle(gcroot_ChemDrawCloudDialog* a)
+  public static unsafe void FreeChemDrawCloudDialogHandle(gcroot_ChemDrawCloudDialog* root)
   {
-    ((GCHandle)new IntPtr(*(int*)a)).Free();
-    *(int*)a = 0;
+    ((GCHandle)new IntPtr(*(int*)root)).Free();
+    *(int*)root = 0;
   }
 
   public static unsafe void ResetChemDrawCloudDialog(
-    msclr.auto_gcroot_ChemDrawCloudDialog* a,
+    msclr.auto_gcroot_ChemDrawCloudDialog* root,
     PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog _new_ptr)
   {
     // Giving back the same dialog does nothing, so the current one is not disposed while it is
     // still kept. Otherwise the old dialog is disposed before the handle is pointed at the new
     // one.
-    if (Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)a) == _new_ptr)
+    if (Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)root) == _new_ptr)
       return;
-    if (Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)a) != null)
+    if (Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)root) != null)
     {
-      PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog cloudDrawCloudDialog = Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)a);
-      if (cloudDrawCloudDialog != null)
-        cloudDrawCloudDialog.Dispose();
+      PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog oldDialog = Module1.GetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)root);
+      if (oldDialog != null)
+        oldDialog.Dispose();
     }
-    Module1.SetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)a, _new_ptr);
+    Module1.SetChemDrawCloudDialog((gcroot_ChemDrawCloudDialog*)root, _new_ptr);
   }
 
   [SecurityCritical]
   [DebuggerStepThrough]
   public static unsafe gcroot_ChemDrawCloudDialog* SetChemDrawCloudDialog(
-    gcroot_ChemDrawCloudDialog* a,
+    gcroot_ChemDrawCloudDialog* root,
     PerkinElmer.ChemDraw.ChemDrawDotNET.ChemDrawCloud.ChemDrawCloudDialog t)
   {
-    GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
-    handle.Target = (object)t;
-    return a;
+    GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
+    handle.Target = t;
+    return root;
   }
 
   public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertyCLR ToDocumentPropertyCLR(
@@ -748,17 +742,17 @@ partial class Module1
 
   [SecuritySafeCritical]
   public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertiesDialog GetDocumentPropertiesDialog(
-    gcroot_DocumentPropertiesDialog* a)
+    gcroot_DocumentPropertiesDialog* root)
   {
-    return (PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertiesDialog)((GCHandle)new IntPtr(*(int*)a)).Target;
+    return (PerkinElmer.ChemDraw.ChemDrawDotNET.CDDocumentProperties.DocumentPropertiesDialog)((GCHandle)new IntPtr(*(int*)root)).Target;
   }
 
   [DebuggerStepThrough]
   [SecurityCritical]
-  public static unsafe void FreeDocumentPropertiesDialogHandle(gcroot_DocumentPropertiesDialog* a)
+  public static unsafe void FreeDocumentPropertiesDialogHandle(gcroot_DocumentPropertiesDialog* root)
   {
-    ((GCHandle)new IntPtr(*(int*)a)).Free();
-    *(int*)a = 0;
+    ((GCHandle)new IntPtr(*(int*)root)).Free();
+    *(int*)root = 0;
   }
 
   public static unsafe void aqx(std.hc* a) => Module1.aqw(a);
@@ -784,7 +778,7 @@ partial class Module1
           return System.Reflection.Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), current + ".dll"));
       }
     }
-    return (System.Reflection.Assembly) null;
+    return null;
   }
 
   public static unsafe void are() => Module1.xf = Module1.generic_category();
@@ -798,77 +792,77 @@ partial class Module1
   public static unsafe bool ari(ToolbarLayout.DockingDelegate* a, tagPOINT* A_0) => false;
 
   public static unsafe ToolBarState* InitToolBarState(
-    ToolBarState* a,
+    ToolBarState* state,
     bool s,
     bool f)
   {
-    *(bool*) a = s;
-    *(bool*) ((IntPtr) a + 1) = f;
-    *((sbyte*) ((IntPtr) a + 2)) = (sbyte) 0;
-    *((sbyte*) ((IntPtr) a + 3)) = (sbyte) 0;
-    *((short*) ((IntPtr) a + 4)) = short.MinValue;
-    *((short*) ((IntPtr) a + 4 + 2)) = short.MinValue;
-    *((short*) ((IntPtr) a + 4 + 4)) = (short) 0;
-    *(int*) ((IntPtr) a + 12) = short.MinValue;
-    *(int*) ((IntPtr) a + 12 + 4) = short.MinValue;
-    *(int*) ((IntPtr) a + 12 + 8) = 0;
-    *(int*) ((IntPtr) a + 24) = -1;
-    *(int*) ((IntPtr) a + 28) = 0;
-    *(int*) ((IntPtr) a + 32) = 0;
-    return a;
+    *(bool*) state = s;
+    *(bool*) ((IntPtr) state + 1) = f;
+    *((sbyte*) ((IntPtr) state + 2)) = 0;
+    *((sbyte*) ((IntPtr) state + 3)) = 0;
+    *((short*) ((IntPtr) state + 4)) = short.MinValue;
+    *((short*) ((IntPtr) state + 4 + 2)) = short.MinValue;
+    *((short*) ((IntPtr) state + 4 + 4)) = 0;
+    *(int*) ((IntPtr) state + 12) = short.MinValue;
+    *(int*) ((IntPtr) state + 12 + 4) = short.MinValue;
+    *(int*) ((IntPtr) state + 12 + 8) = 0;
+    *(int*) ((IntPtr) state + 24) = -1;
+    *(int*) ((IntPtr) state + 28) = 0;
+    *(int*) ((IntPtr) state + 32) = 0;
+    return state;
   }
 
   public static unsafe void DestroySharedPtr(boost.hj* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
   public static unsafe void DestroySharedPtr(boost.shared_ptr_DialogPresenter* a)
   {
-    uint num = (uint)*(int*)((IntPtr)a + 4);
-    if (num <= 0U)
+    uint count = (uint)*(int*)((IntPtr)a + 4);
+    if (count <= 0U)
       return;
-    Module1.ReleaseCount(num);
+    Module1.ReleaseCount(count);
   }
 
-  public static unsafe void ApplyEditMode(HELMToolbarManaged* a)
+  public static unsafe void ApplyEditMode(HELMToolbarManaged* helm)
   {
-    DocumentWin* presenter = (DocumentWin*)Module1.GetActiveDocument((Presenter*)((IntPtr)a + 488));
+    DocumentWin* document = Module1.GetActiveDocument((Presenter*)((IntPtr)helm + 488));
     // With no active document there is nothing to switch, so the edit mode is left as it is.
-    if ((IntPtr)presenter == IntPtr.Zero)
+    if (document == null)
       return;
     // Copies the toolbar's insert or overwrite choice into the document's sequence handler, then
     // refreshes the document.
-    if (Module1.GetHELMToolbar((gcroot_HELMToolbar*)((IntPtr)a + 456)).IsInsertMode())
-      Module1.SetBiopolymerEditMode(Module1.GetSequenceHandler((DocumentBase*)presenter), SequenceHandler.BiopolymerEditMode.Insert, true);
+    if (Module1.GetHELMToolbar((gcroot_HELMToolbar*)((IntPtr)helm + 456)).IsInsertMode())
+      Module1.SetBiopolymerEditMode(Module1.GetSequenceHandler((DocumentBase*)document), SequenceHandler.BiopolymerEditMode.Insert, true);
     else
-      Module1.SetBiopolymerEditMode(Module1.GetSequenceHandler((DocumentBase*)presenter), SequenceHandler.BiopolymerEditMode.Overwrite, true);
-    Module1.RefreshDocument((DocumentBase*)presenter);
+      Module1.SetBiopolymerEditMode(Module1.GetSequenceHandler((DocumentBase*)document), SequenceHandler.BiopolymerEditMode.Overwrite, true);
+    Module1.RefreshDocument((DocumentBase*)document);
   }
 
-  public static unsafe void SelectBiopolymerTool(HELMToolbarManaged* a)
+  public static unsafe void SelectBiopolymerTool(HELMToolbarManaged* helm)
   {
-    PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar toolbar = Module1.GetHELMToolbar((gcroot_HELMToolbar*)((IntPtr)a + 456));
-    Module1.SetCurrentTool(Module1.GetActiveDocument((Presenter*)((IntPtr)a + 488)), ToolID.Biopolymer, (short)(int)Module1.ToResidueCode(toolbar.SelectedPolymerType), true);
+    PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar toolbar = Module1.GetHELMToolbar((gcroot_HELMToolbar*)((IntPtr)helm + 456));
+    Module1.SetCurrentTool(Module1.GetActiveDocument((Presenter*)((IntPtr)helm + 488)), ToolID.Biopolymer, (short)Module1.ToResidueCode(toolbar.SelectedPolymerType), true);
   }
 
-  public static unsafe void UpdateFromCurrentTool(HELMToolbarManaged* a)
+  public static unsafe void UpdateFromCurrentTool(HELMToolbarManaged* helm)
   {
     // The toolbar's polymer type is synced only while the biopolymer tool is active, and asf runs
     // in every case.
     if (Module1.GetCurrentTool() == ToolID.Biopolymer)
     {
       ccePolymerType polymerType = Module1.ToPolymerType((ResidueCodeEnum)Module1.GetCurrentToolSubType());
-      Module1.GetHELMToolbar((gcroot_HELMToolbar*)((IntPtr)a + 456)).SelectedPolymerType = polymerType;
+      Module1.GetHELMToolbar((gcroot_HELMToolbar*)((IntPtr)helm + 456)).SelectedPolymerType = polymerType;
     }
-    Module1.asf(a);
+    Module1.asf(helm);
   }
 
-  public static unsafe string HasHELMToolbar(msclr.auto_gcroot_HELMToolbar* a)
+  public static unsafe string HasHELMToolbar(msclr.auto_gcroot_HELMToolbar* root)
   {
-    return Module1.GetHELMToolbar((gcroot_HELMToolbar*)a) == null ? msclr._detail_class._safe_false : msclr._detail_class._safe_true;
+    return Module1.GetHELMToolbar((gcroot_HELMToolbar*)root) == null ? msclr._detail_class._safe_false : msclr._detail_class._safe_true;
   }
 }
