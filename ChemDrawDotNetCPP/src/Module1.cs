@@ -71,7 +71,7 @@ partial class Module1
 
   public static unsafe void ActivateOnActivationEvent(AddInContainerDialogWrapper* wrapper, std.basic_string* eventName)
   {
-    if (!Module1.afa(eventName, (sbyte**)Module1.ActivationEventName, new boost.algorithm.is_equal()))
+    if (!Module1.equals(eventName, (sbyte**)Module1.ActivationEventName, new boost.algorithm.is_equal()))
       return;
     GetAddInContainerDialog((gcroot_AddInContainerDialog*)(((uint*)wrapper) + 3)).Activate();
   }
@@ -153,12 +153,12 @@ partial class Module1
   {
   }
 
-  public static unsafe void afq(
+  public static unsafe void InvokeEventFunction(
     boost.detail.function.function_buffer* function_obj_ptr,
     std.basic_string* a0,
     std.basic_string* a1)
   {
-    Module1.afw((boost._bi.ar*)function_obj_ptr, a0, a1);
+    Module1.CallBoundEventHandler((boost._bi.ar*)function_obj_ptr, a0, a1);
   }
 
   public static unsafe std.string_iterator* StringEnd(std.basic_string* str, std.string_iterator* result)

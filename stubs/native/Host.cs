@@ -127,7 +127,7 @@ internal static unsafe class Host
 
   /// <summary>
   /// The add-in raised an event: the host calls each connected wrapper's bound handler through
-  /// its boost::function (afq), which holds the wrapper.
+  /// its boost::function (InvokeEventFunction), which holds the wrapper.
   /// </summary>
   public static void FireEvent(string name, string data)
   {
@@ -136,7 +136,7 @@ internal static unsafe class Host
       var function = (boost.detail.function.function_buffer*)Alloc(IntPtr.Size);
       *(IntPtr*)function = wrapper;
       std.basic_string* a0 = NewString(name), a1 = NewString(data);
-      Module1.afq(function, a0, a1);
+      Module1.InvokeEventFunction(function, a0, a1);
       FreeString(a0);
       FreeString(a1);
       Module1.delete(function, (uint)IntPtr.Size);

@@ -27,7 +27,7 @@ partial class Module1
   /// <summary>
   /// boost::algorithm::equals of a std::string and a NUL-terminated char array, byte for byte.
   /// </summary>
-  public static unsafe bool afa(std.basic_string* a, sbyte** text, boost.algorithm.is_equal comp)
+  public static unsafe bool equals(std.basic_string* a, sbyte** text, boost.algorithm.is_equal comp)
   {
     sbyte* chars = 16U <= *(uint*)((IntPtr)a + 20) ? *(sbyte**)a : (sbyte*)a;
     uint length = *(uint*)((IntPtr)a + 16);
@@ -42,7 +42,7 @@ partial class Module1
   /// Calls the bound member function: the add-in window wrapper held at the start of the bind
   /// object gets the event's name and data (OnAddInEvent).
   /// </summary>
-  public static unsafe void afw(boost._bi.ar* a, std.basic_string* a0, std.basic_string* a1)
+  public static unsafe void CallBoundEventHandler(boost._bi.ar* a, std.basic_string* a0, std.basic_string* a1)
   {
     Module1.OnAddInEvent(*(AddInContainerDialogWrapper**)a, a0, a1);
   }

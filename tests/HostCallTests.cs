@@ -3,9 +3,9 @@ using ChemDrawDotNetCPP;
 using PerkinElmer.ChemDraw.ChemDrawDotNET.HELM;
 using Xunit;
 
-public unsafe class HostJobTests
+public unsafe class HostCallTests
 {
-  public HostJobTests()
+  public HostCallTests()
   {
     Host.Calls.Clear();
   }
