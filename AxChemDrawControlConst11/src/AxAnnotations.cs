@@ -95,8 +95,7 @@ namespace AxChemDrawControlConst11
                 {
                     throw new AxHost.InvalidActiveXStateException("GetEnumerator", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }   
-                System.Collections.IEnumerator enumerator = ocx.GetEnumerator();
-                return enumerator;
+                return ocx.GetEnumerator();
 		}
 		
 		/// <summary>
@@ -109,8 +108,7 @@ namespace AxChemDrawControlConst11
                 {
                     throw new AxHost.InvalidActiveXStateException("Item", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }   
-                ChemDrawControlConst11.Annotation ret = ocx.Item(index);
-                return ret;
+                return ocx.Item(index);
 		}
 		
 		/// <summary>
@@ -141,8 +139,7 @@ namespace AxChemDrawControlConst11
                 {
                     throw new AxHost.InvalidActiveXStateException("GetAnnotation", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }   
-                ChemDrawControlConst11.Annotation ret = ocx.GetAnnotation(keyword);
-                return ret;
+                return ocx.GetAnnotation(keyword);
 		}
 	
 		/// <summary>

@@ -135,8 +135,7 @@ namespace AxChemDrawControlConst11
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnumerator", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Collections.IEnumerator e = this.ocx.GetEnumerator();
-            return e;
+            return this.ocx.GetEnumerator();
         }
 
         protected override void AttachInterfaces()
@@ -211,8 +210,7 @@ namespace AxChemDrawControlConst11
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnumerator", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Collections.IEnumerator e = this.ocx.GetEnumerator();
-            return e;
+            return this.ocx.GetEnumerator();
         }
 
         /// <summary>

@@ -114,8 +114,7 @@ namespace AxChemDrawControlConst11
             }
             // Implements IEnumerable, so foreach over this control walks the component's lanes
             // through the enumerator the component supplies; nothing is copied or cached here.
-            global::System.Collections.IEnumerator retval = this.ocx.GetEnumerator();
-            return retval;
+            return this.ocx.GetEnumerator();
         }
 
         ///<summary>
@@ -352,8 +351,7 @@ namespace AxChemDrawControlConst11
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnumerator", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Backs foreach over the plates; the enumerator comes from the component on each call.
-            global::System.Collections.IEnumerator retval = this.ocx.GetEnumerator();
-            return retval;
+            return this.ocx.GetEnumerator();
         }
 
         ///<summary>
