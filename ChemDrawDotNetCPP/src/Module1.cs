@@ -199,7 +199,7 @@ partial class Module1
 
   public static void agi() => Module1.agh();
 
-  public static unsafe void agj(
+  public static unsafe void VisitVariant(
     int internal_which,
     int logical_which,
     boost.detail.variant.destroyer* visitor,
@@ -252,7 +252,7 @@ partial class Module1
     // A negative index is stored as -1 - n, so -1 maps back to 0. The raw value still goes through
     // as the internal index.
     int logical_which = internal_which >= 0 ? internal_which : -1 - internal_which;
-    Module1.agj(internal_which, logical_which, visitor, (void*)((IntPtr)variant + 4), new boost.mpl.ad(), new boost.ae.has_fallback_type_(), null, null);
+    Module1.VisitVariant(internal_which, logical_which, visitor, (void*)((IntPtr)variant + 4), new boost.mpl.ad(), new boost.ae.has_fallback_type_(), null, null);
   }
 
   public static unsafe void delete(void* A_0, void* A_1, i.__clr_placement_new_t A_2)
