@@ -24,7 +24,7 @@ partial class Module1
   static unsafe Module1()
   {
     Module1.ActivationEventName = (sbyte*)Marshal.AllocHGlobal(1);
-    *Module1.ActivationEventName = (sbyte)0;
+    *Module1.ActivationEventName = 0;
     Module1.aju();
     Module1.ajv();
     Module1.ajw();
@@ -38,18 +38,18 @@ partial class Module1
   /// A std::string as the other helpers read it (inline below 16 bytes of capacity, else through
   /// the pointer in its first field; length at offset 16) to a String; empty for an empty string.
   /// </summary>
-  public static unsafe string ToManagedString(std.basic_string* a)
+  public static unsafe string ToManagedString(std.basic_string* str)
   {
-    sbyte* numPtr = (sbyte*)a;
-    if (16U <= *(uint*)((IntPtr)a + 20))
-      numPtr = *(sbyte**)a;
-    int length = *(int*)((IntPtr)a + 16);
-    return length == 0 ? string.Empty : new string(numPtr, 0, length, Encoding.UTF8);
+    sbyte* chars = (sbyte*)str;
+    if (16U <= *(uint*)((IntPtr)str + 20))
+      chars = *(sbyte**)str;
+    int length = *(int*)((IntPtr)str + 16);
+    return length == 0 ? string.Empty : new string(chars, 0, length, Encoding.UTF8);
   }
 
   [SecuritySafeCritical]
-  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar GetHELMToolbar(gcroot_HELMToolbar* a)
+  public static unsafe PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar GetHELMToolbar(gcroot_HELMToolbar* root)
   {
-    return (PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar)((GCHandle)new IntPtr(*(int*)a)).Target;
+    return (PerkinElmer.ChemDraw.ChemDrawDotNET.HELM.HELMToolbar)((GCHandle)new IntPtr(*(int*)root)).Target;
   }
 }

@@ -15,8 +15,8 @@ namespace boost
 {
   public struct ae { public struct has_fallback_type_ {} }
   public struct ah {} public struct shared_ptr_DialogPresenter {} public struct ax {} public struct az {}
-  public struct bb {} public struct bc {} public struct be {} public struct bh {} public struct cu {} public struct cv {}
-  public struct cw {} public struct dp {} public struct dr {} public struct ds {} public struct eg {}
+  public struct bb {} public struct bc {} public struct be {} public struct bh {} public struct cu {}
+  public struct cv {} public struct cw {} public struct dp {} public struct dr {} public struct ds {} public struct eg {}
   public struct et {} public struct ew {} public struct exception_ptr {} public struct ez {}
   public struct fa {} public struct fd {} public struct hj {}
   namespace _bi { public struct aq {} public struct ar {} }
